@@ -1,0 +1,758 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Threading;
+using System.Windows.Forms;
+using ARK;
+using LansaLio.Helpers;
+
+namespace LansaLio.Controls
+{
+	public partial class LinearGraphControl : UserControl
+	{
+		private int sp;
+
+		private List<double> positions;
+
+		private List<double> spaces;
+
+		private Bitmap bmp;
+
+		private Graphics g;
+
+		private EarConstants earSide;
+
+		private double chSplit1;
+
+		private double chSplit2;
+
+		private double chSplit3;
+
+		private double chPoint1x;
+
+		private double chPoint2x;
+
+		private double chPoint3x;
+
+		private double chPoint4x;
+
+		private IContainer components;
+
+		private PictureBox pbChart;
+
+		private Telerik.WinControls.UI.RadLabel radLabel3;
+
+		private Telerik.WinControls.UI.RadTextBox radTextBox1;
+
+		private Telerik.WinControls.UI.RadTextBox radTextBox2;
+
+		private Telerik.WinControls.UI.RadLabel radLabel4;
+
+		private Telerik.WinControls.UI.RadLabel radLabel5;
+
+		private Telerik.WinControls.UI.RadLabel radLabel6;
+
+		private Telerik.WinControls.UI.RadLabel radLabel1;
+
+		private int xAxisSize = 270;
+
+		private int yAxisSize = 297;
+
+		/// <summary>
+		/// Drawing and the converters use spaceTop and spaceLeft interchangeably, so the two must
+		/// stay equal.
+		/// </summary>
+		private int spaceTop = 25;
+
+		private int spaceLeft = 25;
+
+		private List<int> xAxisValues = new List<int>
+		{
+			30,
+			40,
+			50,
+			60,
+			70,
+			80,
+			90,
+			100,
+			110,
+			120
+		};
+
+		/// <summary>
+		/// This list is indexed alongside xAxisValues, so the two need the same length.
+		/// </summary>
+		private List<string> xAxisLabels = new List<string>
+		{
+			"30",
+			"40",
+			"50",
+			"60",
+			"70",
+			"80",
+			"90",
+			"100",
+			"110",
+			"120"
+		};
+
+		private List<int> yAxisValues = new List<int>
+		{
+			130,
+			120,
+			110,
+			100,
+			90,
+			80,
+			70,
+			60,
+			50,
+			40,
+			30
+		};
+
+		/// <summary>
+		/// This list is indexed alongside yAxisValues, so the two need the same length.
+		/// </summary>
+		private List<string> yAxisLabels = new List<string>
+		{
+			"130",
+			"120",
+			"110",
+			"100",
+			"90",
+			"80",
+			"70",
+			"60",
+			"50",
+			"40",
+			"30"
+		};
+
+		private List<double> curveInputValues = new List<double>();
+
+		private List<double> curveOutputValues1 = new List<double>();
+
+		private List<double> curveOutputValues2 = new List<double>();
+
+		private List<double> curveOutputValues3 = new List<double>();
+
+		private List<double> curveOutputValues4 = new List<double>();
+
+		/// <summary>
+		/// This starts true and becomes false only after CalculateChannelSplitAndPoints completes
+		/// without an exception.
+		/// </summary>
+		private bool notFinishedCalculation = true;
+
+		public LinearGraphControl(EarConstants earSide)
+		{
+			// Autoscaling is off so the fixed pixel sizes stay aligned with the 320 x 360 picture
+			// box.
+			AutoScaleMode = AutoScaleMode.None;
+			InitializeComponent();
+			this.earSide = earSide;
+			// 297 / 11 truncates to 27 px, the height of one 10 dB row. The frame is yAxisSize -
+			// sp = 270 px tall, which is ten rows.
+			sp = yAxisSize / yAxisValues.Count;
+			// This builds 91 input levels, 30 to 120 dB in 1 dB steps, covering the whole x axis.
+			// The output lists are indexed in step with this one.
+			for (int i = 30; i < 121; i++)
+			{
+				curveInputValues.Add((double)i);
+			}
+			Init();
+		}
+
+		private void pbChart_MouseMove(object sender, MouseEventArgs e)
+		{
+			MouseMoveDraw(new Point(e.X, e.Y));
+		}
+
+		private void PrepareGraphs()
+		{
+			if (earSide == EarConstants.LEFT)
+			{
+				try
+				{
+					// The sleep runs only if Prepare returns, and any exception from either call
+					// is discarded.
+					GlobalInfo.Graph2Left.Prepare();
+					Thread.Sleep(100);
+				}
+				catch
+				{
+				}
+			}
+			else
+			{
+				try
+				{
+					GlobalInfo.Graph2Right.Prepare();
+					Thread.Sleep(100);
+				}
+				catch
+				{
+				}
+			}
+		}
+
+		private void CalculatePositions()
+		{
+			positions = new List<double>();
+			for (int i = 0; i < xAxisValues.Count; i++)
+			{
+				if (i == 0)
+				{
+					positions.Add(0.0);
+				}
+				else
+				{
+					// The integer division runs before the cast: 270 / 9 = 30, giving positions 0,
+					// 30, ..., 270.
+					positions.Add((double)(xAxisSize / (xAxisValues.Count - 1) * i));
+				}
+			}
+		}
+
+		private void CalculateSpaces()
+		{
+			spaces = new List<double>();
+			foreach (double item in positions)
+			{
+				double value = item;
+				spaces.Add(value);
+			}
+		}
+
+		private void DrawGrid()
+		{
+			Pen pen = new Pen(Color.Black);
+			g.DrawRectangle(pen, spaceTop, spaceLeft, xAxisSize, yAxisSize - sp);
+			int num = 0;
+			for (int i = 0; i < spaces.Count; i++)
+			{
+				num = (int)spaces[i];
+				g.DrawLine(pen, num + spaceLeft, spaceTop, num + spaceTop, spaceTop + yAxisSize - sp);
+				// The control's Font is swapped for a 9 pt message-box family while the label is
+				// drawn, then restored.
+				Font font = Font;
+				Font = SystemFonts.MessageBoxFont;
+				Font = new Font(Font.FontFamily, 9f);
+				g.DrawString(xAxisLabels[i], Font, Brushes.Black, new PointF((float)(Convert.ToInt32(num + spaceLeft) - 7), yAxisSize + spaceLeft + 2 - sp));
+				Font = font;
+			}
+			Font font2 = Font;
+			Font = SystemFonts.MessageBoxFont;
+			Font = new Font(Font.FontFamily, 9f);
+			g.DrawString(Translation.Get("LINEARGRAPH_INPUT"), new Font(Font, FontStyle.Bold), Brushes.Black, new PointF(spaceLeft + xAxisSize / 2 - g.MeasureString(Translation.Get("LINEARGRAPH_INPUT"), new Font(Font, FontStyle.Bold)).Width / 2f, yAxisSize + spaceLeft + 15 - sp));
+			g.DrawString(Translation.Get("LINEARGRAPH_OUTPUT"), new Font(Font, FontStyle.Bold), Brushes.Black, new PointF(1f, 1f));
+			Font = font2;
+			int num2 = yAxisSize / yAxisValues.Count;
+			for (int j = 0; j < yAxisValues.Count; j++)
+			{
+				// Row j sits at 25 + 27 * j, so j = 10 lands on 295, the bottom edge of the frame.
+				g.DrawLine(pen, spaceLeft, num2 * j + spaceTop, xAxisSize + spaceLeft, num2 * j + spaceLeft);
+				Font font3 = Font;
+				Font = SystemFonts.MessageBoxFont;
+				Font = new Font(Font.FontFamily, 9f);
+				g.DrawString(yAxisLabels[j], Font, Brushes.Black, new PointF((float)spaceLeft - g.MeasureString(yAxisLabels[j], Font).Width - 3f, Convert.ToInt32(num2 * j + spaceLeft - 8)));
+				Font = font3;
+			}
+		}
+
+		private int MouseXToChartX(int x)
+		{
+			// Integer division gives 270 / 9 = 30 px per 10 dB, and the same 30 also serves as the
+			// 30 dB origin. So x = 25 maps to 30 and x = 295 to 30 + 10 * 270 / 30 = 120. Both
+			// roles hold only while this step stays 30.
+			double num = xAxisSize / (xAxisValues.Count - 1);
+			double num2 = x - spaceLeft;
+			double num3 = num2 / num;
+			double num4 = num + 10.0 * num3;
+			return Convert.ToInt32(Math.Round(num4));
+		}
+
+		/// <summary>
+		/// This inverts MouseXToChartX as (level - 30) / 10 * 30 + spaceLeft, so 30 dB lands on 25
+		/// px and 120 dB on 295 px.
+		/// </summary>
+		private int ChartXToMouseX(int x)
+		{
+			double num = xAxisSize / (xAxisValues.Count - 1);
+			double num2 = (double)x - num;
+			double num3 = num2 / 10.0;
+			double num4 = num3 * num;
+			return Convert.ToInt32(Math.Round(num4)) + spaceLeft;
+		}
+
+		private int ChartXToMouseX(double x)
+		{
+			double num = xAxisSize / (xAxisValues.Count - 1);
+			double num2 = x - num;
+			double num3 = num2 / 10.0;
+			double num4 = num3 * num;
+			return Convert.ToInt32(Math.Round(num4)) + spaceLeft;
+		}
+
+		private int MouseYToChartY(int y)
+		{
+			// 297 / 10 truncates to 29, so each pixel is worth 11/29 dB. y = 25 gives 130 and y =
+			// 54 gives 119.
+			double num = yAxisSize / (yAxisValues.Count - 1);
+			double num2 = y - spaceLeft;
+			double num3 = num2 / num;
+			double num4 = 130.0 - 11.0 * num3;
+			return Convert.ToInt32(Math.Round(num4));
+		}
+
+		private int ChartYToMouseY(int y)
+		{
+			// This inverts MouseYToChartY as |level - 130| / 11 * 29 + spaceTop, so 130 dB sits on
+			// 25 px and 30 dB on 289 px.
+			double num = yAxisSize / (yAxisValues.Count - 1);
+			double num2 = (double)y - 130.0;
+			double num3 = Math.Abs(num2) / 11.0;
+			double num4 = num3 * num;
+			return Convert.ToInt32(Math.Round(num4)) + spaceTop;
+		}
+
+		private int ChartYToMouseY(double y)
+		{
+			double num = yAxisSize / (yAxisValues.Count - 1);
+			double num2 = y - 130.0;
+			double num3 = Math.Abs(num2) / 11.0;
+			double num4 = num3 * num;
+			return Convert.ToInt32(Math.Round(num4)) + spaceTop;
+		}
+
+		private void MouseMoveDraw(Point p)
+		{
+			radLabel5.Text = $"CurrentMouse X: {p.X} | CurrentMouse Y: {p.Y}";
+			radLabel6.Text = $"GraphX: {MouseXToChartX(p.X)}  |  GraphY: {MouseYToChartY(p.Y)}";
+			// Both coordinates are round-tripped through chart units so the debug label shows any
+			// rounding loss.
+			radLabel1.Text = $"Back-ConvertedX:  {ChartXToMouseX(MouseXToChartX(p.X))}  |  Back-ConvertedX:  {ChartYToMouseY(MouseYToChartY(p.Y))}";
+		}
+
+		private void DrawGraph()
+		{
+			Pen pen = new Pen(Color.DarkViolet, 2f);
+			Pen pen2 = new Pen(Color.ForestGreen, 2f);
+			Pen pen3 = new Pen(Color.Turquoise, 2f);
+			Pen pen4 = new Pen(Color.Brown, 2f);
+			List<Point> list = new List<Point>();
+			Font font = Font;
+			Font = SystemFonts.MessageBoxFont;
+			Font = new Font(Font.FontFamily, 9f);
+			// The "n" format adds group separators and two decimals according to the current
+			// culture.
+			string s = $"{Translation.Get("CHANNEL")}1: {chPoint1x:n} Hz";
+			_ = g.MeasureString(s, new Font(Font, FontStyle.Bold)).Width;
+			float height = g.MeasureString(s, new Font(Font, FontStyle.Bold)).Height;
+			string s2 = $"{Translation.Get("CHANNEL")}2: {chPoint2x:n} Hz";
+			_ = g.MeasureString(s2, new Font(Font, FontStyle.Bold)).Width;
+			_ = g.MeasureString(s2, new Font(Font, FontStyle.Bold)).Height;
+			string s3 = $"{Translation.Get("CHANNEL")}3: {chPoint3x:n} Hz";
+			float width = g.MeasureString(s3, new Font(Font, FontStyle.Bold)).Width;
+			float height2 = g.MeasureString(s3, new Font(Font, FontStyle.Bold)).Height;
+			string s4 = $"{Translation.Get("CHANNEL")}4: {chPoint4x:n} Hz";
+			float width2 = g.MeasureString(s4, new Font(Font, FontStyle.Bold)).Width;
+			_ = g.MeasureString(s4, new Font(Font, FontStyle.Bold)).Height;
+			// Channels 1 and 2 stack left-aligned and channels 3 and 4 align to the frame's right
+			// edge. The first row starts at 25 + 297 + 30 + 1 - 27 = 326 px, and the second sits
+			// one text height lower.
+			g.DrawString(s, new Font(Font, FontStyle.Bold), pen.Brush, spaceLeft, spaceTop + yAxisSize + 15 + 15 + 1 - sp);
+			g.DrawString(s2, new Font(Font, FontStyle.Bold), pen2.Brush, spaceLeft, (float)(spaceTop + yAxisSize + 15 + 15) + height + 1f - (float)sp);
+			g.DrawString(s3, new Font(Font, FontStyle.Bold), pen3.Brush, (float)spaceLeft + (float)xAxisSize - width, spaceTop + yAxisSize + 15 + 15 + 1 - sp);
+			g.DrawString(s4, new Font(Font, FontStyle.Bold), pen4.Brush, (float)spaceLeft + (float)xAxisSize - width2, (float)(spaceTop + yAxisSize + 15 + 15) + height2 + 1f - (float)sp);
+			Font = font;
+			for (int i = 0; i < curveInputValues.Count; i++)
+			{
+				Point item = default(Point);
+				item.X = ChartXToMouseX(curveInputValues[i]);
+				// Each output list needs at least as many entries as curveInputValues (91). A
+				// shorter list throws here, outside the try.
+				item.Y = ChartYToMouseY(curveOutputValues1[i]);
+				// Points outside the plotted band, 25 to 25 + 27 * 10 = 295 px, are dropped so the
+				// curve stays inside the frame.
+				if (item.Y >= spaceTop && item.Y <= spaceTop + sp * (yAxisValues.Count - 1))
+				{
+					list.Add(item);
+				}
+			}
+			try
+			{
+				// Graphics.DrawLines throws when given fewer than two points. The empty catch
+				// turns a curve with 0 or 1 visible points into no line at all.
+				g.DrawLines(pen, list.ToArray());
+			}
+			catch
+			{
+			}
+			list = new List<Point>();
+			for (int j = 0; j < curveInputValues.Count; j++)
+			{
+				Point item2 = default(Point);
+				item2.X = ChartXToMouseX(curveInputValues[j]);
+				item2.Y = ChartYToMouseY(curveOutputValues2[j]);
+				if (item2.Y >= spaceTop && item2.Y <= spaceTop + sp * (yAxisValues.Count - 1))
+				{
+					list.Add(item2);
+				}
+			}
+			try
+			{
+				g.DrawLines(pen2, list.ToArray());
+			}
+			catch
+			{
+			}
+			list = new List<Point>();
+			for (int k = 0; k < curveInputValues.Count; k++)
+			{
+				Point item3 = default(Point);
+				item3.X = ChartXToMouseX(curveInputValues[k]);
+				item3.Y = ChartYToMouseY(curveOutputValues3[k]);
+				if (item3.Y >= spaceTop && item3.Y <= spaceTop + sp * (yAxisValues.Count - 1))
+				{
+					list.Add(item3);
+				}
+			}
+			try
+			{
+				g.DrawLines(pen3, list.ToArray());
+			}
+			catch
+			{
+			}
+			list = new List<Point>();
+			for (int l = 0; l < curveInputValues.Count; l++)
+			{
+				Point item4 = default(Point);
+				item4.X = ChartXToMouseX(curveInputValues[l]);
+				item4.Y = ChartYToMouseY(curveOutputValues4[l]);
+				if (item4.Y >= spaceTop && item4.Y <= spaceTop + sp * (yAxisValues.Count - 1))
+				{
+					list.Add(item4);
+				}
+			}
+			try
+			{
+				g.DrawLines(pen4, list.ToArray());
+			}
+			catch
+			{
+			}
+		}
+
+		public void RefreshGraph()
+		{
+			// Refreshing re-runs the same Init that the constructor calls.
+			Init();
+		}
+
+		private void CalculateChannelSplitAndPoints()
+		{
+			try
+			{
+				if (earSide == EarConstants.LEFT)
+				{
+					if (GlobalInfo.IsLeft4Channel)
+					{
+						// A CF that is absent from CurrentParameters stays -1 and enters the
+						// midpoint arithmetic unchanged.
+						double num = -1.0;
+						double num2 = -1.0;
+						double num3 = -1.0;
+						for (int i = 0; i < GlobalInfo.Devices[earSide].CurrentParameters.Count; i++)
+						{
+							if (GlobalInfo.Devices[earSide].CurrentParameters[i].Name.Equals("CF1"))
+							{
+								// The parameter's Value indexes its List, and the entry is
+								// multiplied by 1000 before the legend shows it as Hz.
+								num = GlobalInfo.Devices[earSide].CurrentParameters[i].List[GlobalInfo.Devices[earSide].CurrentParameters[i].Value];
+								num *= 1000.0;
+							}
+							else if (GlobalInfo.Devices[earSide].CurrentParameters[i].Name.Equals("CF2"))
+							{
+								num2 = GlobalInfo.Devices[earSide].CurrentParameters[i].List[GlobalInfo.Devices[earSide].CurrentParameters[i].Value];
+								num2 *= 1000.0;
+							}
+							else if (GlobalInfo.Devices[earSide].CurrentParameters[i].Name.Equals("CF3"))
+							{
+								num3 = GlobalInfo.Devices[earSide].CurrentParameters[i].List[GlobalInfo.Devices[earSide].CurrentParameters[i].Value];
+								num3 *= 1000.0;
+							}
+						}
+						// Channel points are midpoints between successive splits, with 0 below the
+						// first split and 10000 above the last. For splits of 1000, 2000 and 4000
+						// Hz the points are 500, 1500, 3000 and 7000 Hz.
+						chSplit1 = num;
+						chSplit2 = num2;
+						chSplit3 = num3;
+						chPoint1x = num / 2.0;
+						chPoint2x = (num2 - num) / 2.0 + num;
+						chPoint3x = (num3 - num2) / 2.0 + num2;
+						chPoint4x = (10000.0 - num3) / 2.0 + num3;
+					}
+					else
+					{
+						double num4 = -1.0;
+						double num5 = -1.0;
+						double num6 = -1.0;
+						double num7 = -1.0;
+						double num8 = -1.0;
+						double num9 = -1.0;
+						double num10 = -1.0;
+						for (int j = 0; j < GlobalInfo.Devices[earSide].CurrentParameters.Count; j++)
+						{
+							if (GlobalInfo.Devices[earSide].CurrentParameters[j].Name.Equals("CF1"))
+							{
+								num4 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
+								num4 *= 1000.0;
+							}
+							else if (GlobalInfo.Devices[earSide].CurrentParameters[j].Name.Equals("CF2"))
+							{
+								num5 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
+								num5 *= 1000.0;
+							}
+							else if (GlobalInfo.Devices[earSide].CurrentParameters[j].Name.Equals("CF3"))
+							{
+								num6 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
+								num6 *= 1000.0;
+							}
+							else if (GlobalInfo.Devices[earSide].CurrentParameters[j].Name.Equals("CF4"))
+							{
+								num7 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
+								num7 *= 1000.0;
+							}
+							else if (GlobalInfo.Devices[earSide].CurrentParameters[j].Name.Equals("CF5"))
+							{
+								num8 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
+								num8 *= 1000.0;
+							}
+							else if (GlobalInfo.Devices[earSide].CurrentParameters[j].Name.Equals("CF6"))
+							{
+								num9 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
+								num9 *= 1000.0;
+							}
+							else if (GlobalInfo.Devices[earSide].CurrentParameters[j].Name.Equals("CF7"))
+							{
+								num10 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
+								num10 *= 1000.0;
+							}
+						}
+						// With more than four channels, only CF2, CF4 and CF6 serve as splits.
+						// CF1, CF3, CF5 and CF7 are read but reach no field.
+						chSplit1 = num5;
+						chSplit2 = num7;
+						chSplit3 = num9;
+						chPoint1x = num5 / 2.0;
+						chPoint2x = (num7 - num5) / 2.0 + num5;
+						chPoint3x = (num9 - num7) / 2.0 + num7;
+						chPoint4x = (10000.0 - num9) / 2.0 + num9;
+					}
+				}
+				else if (GlobalInfo.IsRight4Channel)
+				{
+					double num11 = -1.0;
+					double num12 = -1.0;
+					double num13 = -1.0;
+					for (int k = 0; k < GlobalInfo.Devices[earSide].CurrentParameters.Count; k++)
+					{
+						if (GlobalInfo.Devices[earSide].CurrentParameters[k].Name.Equals("CF1"))
+						{
+							num11 = GlobalInfo.Devices[earSide].CurrentParameters[k].List[GlobalInfo.Devices[earSide].CurrentParameters[k].Value];
+							num11 *= 1000.0;
+						}
+						else if (GlobalInfo.Devices[earSide].CurrentParameters[k].Name.Equals("CF2"))
+						{
+							num12 = GlobalInfo.Devices[earSide].CurrentParameters[k].List[GlobalInfo.Devices[earSide].CurrentParameters[k].Value];
+							num12 *= 1000.0;
+						}
+						else if (GlobalInfo.Devices[earSide].CurrentParameters[k].Name.Equals("CF3"))
+						{
+							num13 = GlobalInfo.Devices[earSide].CurrentParameters[k].List[GlobalInfo.Devices[earSide].CurrentParameters[k].Value];
+							num13 *= 1000.0;
+						}
+					}
+					chSplit1 = num11;
+					chSplit2 = num12;
+					chSplit3 = num13;
+					chPoint1x = num11 / 2.0;
+					chPoint2x = (num12 - num11) / 2.0 + num11;
+					chPoint3x = (num13 - num12) / 2.0 + num12;
+					chPoint4x = (10000.0 - num13) / 2.0 + num13;
+				}
+				else
+				{
+					double num14 = -1.0;
+					double num15 = -1.0;
+					double num16 = -1.0;
+					double num17 = -1.0;
+					double num18 = -1.0;
+					double num19 = -1.0;
+					double num20 = -1.0;
+					for (int l = 0; l < GlobalInfo.Devices[earSide].CurrentParameters.Count; l++)
+					{
+						if (GlobalInfo.Devices[earSide].CurrentParameters[l].Name.Equals("CF1"))
+						{
+							num14 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
+							num14 *= 1000.0;
+						}
+						else if (GlobalInfo.Devices[earSide].CurrentParameters[l].Name.Equals("CF2"))
+						{
+							num15 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
+							num15 *= 1000.0;
+						}
+						else if (GlobalInfo.Devices[earSide].CurrentParameters[l].Name.Equals("CF3"))
+						{
+							num16 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
+							num16 *= 1000.0;
+						}
+						else if (GlobalInfo.Devices[earSide].CurrentParameters[l].Name.Equals("CF4"))
+						{
+							num17 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
+							num17 *= 1000.0;
+						}
+						else if (GlobalInfo.Devices[earSide].CurrentParameters[l].Name.Equals("CF5"))
+						{
+							num18 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
+							num18 *= 1000.0;
+						}
+						else if (GlobalInfo.Devices[earSide].CurrentParameters[l].Name.Equals("CF6"))
+						{
+							num19 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
+							num19 *= 1000.0;
+						}
+						else if (GlobalInfo.Devices[earSide].CurrentParameters[l].Name.Equals("CF7"))
+						{
+							num20 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
+							num20 *= 1000.0;
+						}
+					}
+					chSplit1 = num15;
+					chSplit2 = num17;
+					chSplit3 = num19;
+					chPoint1x = num15 / 2.0;
+					chPoint2x = (num17 - num15) / 2.0 + num15;
+					chPoint3x = (num19 - num17) / 2.0 + num17;
+					chPoint4x = (10000.0 - num19) / 2.0 + num19;
+				}
+				notFinishedCalculation = false;
+			}
+			catch
+			{
+				// The split and point fields are assigned only after every lookup has run. After
+				// an exception they keep their previous values and the flag reads true.
+				notFinishedCalculation = true;
+			}
+		}
+
+		public void SaveGraphAsImage(string path)
+		{
+			// The file holds whatever was last drawn into bmp, and its encoding comes from the
+			// bitmap itself, not from the extension in path.
+			bmp.Save(path);
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			this.radLabel3 = new Telerik.WinControls.UI.RadLabel();
+			this.radTextBox1 = new Telerik.WinControls.UI.RadTextBox();
+			this.radTextBox2 = new Telerik.WinControls.UI.RadTextBox();
+			this.radLabel4 = new Telerik.WinControls.UI.RadLabel();
+			this.radLabel5 = new Telerik.WinControls.UI.RadLabel();
+			this.radLabel6 = new Telerik.WinControls.UI.RadLabel();
+			this.pbChart = new System.Windows.Forms.PictureBox();
+			this.radLabel1 = new Telerik.WinControls.UI.RadLabel();
+			((System.ComponentModel.ISupportInitialize)(this.radLabel3)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.radTextBox1)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.radTextBox2)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.radLabel4)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.radLabel5)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.radLabel6)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.pbChart)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.radLabel1)).BeginInit();
+			base.SuspendLayout();
+			this.radLabel3.Location = new System.Drawing.Point(473, 116);
+			this.radLabel3.Name = "radLabel3";
+			this.radLabel3.Size = new System.Drawing.Size(28, 16);
+			this.radLabel3.TabIndex = 3;
+			this.radLabel3.Text = "G80";
+			this.radTextBox1.Location = new System.Drawing.Point(473, 138);
+			this.radTextBox1.Multiline = true;
+			this.radTextBox1.Name = "radTextBox1";
+			this.radTextBox1.RootElement.StretchVertically = true;
+			this.radTextBox1.Size = new System.Drawing.Size(399, 310);
+			this.radTextBox1.TabIndex = 4;
+			this.radTextBox1.TabStop = false;
+			this.radTextBox2.Location = new System.Drawing.Point(888, 138);
+			this.radTextBox2.Multiline = true;
+			this.radTextBox2.Name = "radTextBox2";
+			this.radTextBox2.RootElement.StretchVertically = true;
+			this.radTextBox2.Size = new System.Drawing.Size(395, 310);
+			this.radTextBox2.TabIndex = 5;
+			this.radTextBox2.TabStop = false;
+			this.radLabel4.Location = new System.Drawing.Point(888, 116);
+			this.radLabel4.Name = "radLabel4";
+			this.radLabel4.Size = new System.Drawing.Size(28, 16);
+			this.radLabel4.TabIndex = 6;
+			this.radLabel4.Text = "G50";
+			this.radLabel5.Location = new System.Drawing.Point(403, 45);
+			this.radLabel5.Name = "radLabel5";
+			this.radLabel5.Size = new System.Drawing.Size(57, 16);
+			this.radLabel5.TabIndex = 7;
+			this.radLabel5.Text = "radLabel5";
+			this.radLabel6.Location = new System.Drawing.Point(403, 12);
+			this.radLabel6.Name = "radLabel6";
+			this.radLabel6.Size = new System.Drawing.Size(57, 16);
+			this.radLabel6.TabIndex = 8;
+			this.radLabel6.Text = "radLabel6";
+			this.pbChart.Location = new System.Drawing.Point(0, 0);
+			this.pbChart.Name = "pbChart";
+			this.pbChart.Size = new System.Drawing.Size(320, 360);
+			this.pbChart.TabIndex = 0;
+			this.pbChart.TabStop = false;
+			this.pbChart.MouseMove += new System.Windows.Forms.MouseEventHandler(pbChart_MouseMove);
+			this.radLabel1.Location = new System.Drawing.Point(403, 77);
+			this.radLabel1.Name = "radLabel1";
+			this.radLabel1.Size = new System.Drawing.Size(57, 16);
+			this.radLabel1.TabIndex = 9;
+			this.radLabel1.Text = "radLabel1";
+			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+			base.Controls.Add(this.radLabel1);
+			base.Controls.Add(this.radLabel6);
+			base.Controls.Add(this.radLabel5);
+			base.Controls.Add(this.radLabel4);
+			base.Controls.Add(this.radTextBox2);
+			base.Controls.Add(this.radTextBox1);
+			base.Controls.Add(this.radLabel3);
+			base.Controls.Add(this.pbChart);
+			base.Name = "LinearGraphControl";
+			base.Size = new System.Drawing.Size(320, 360);
+			((System.ComponentModel.ISupportInitialize)(this.radLabel3)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.radTextBox1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.radTextBox2)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.radLabel4)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.radLabel5)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.radLabel6)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.pbChart)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.radLabel1)).EndInit();
+			base.ResumeLayout(false);
+			base.PerformLayout();
+		}
+	}
+}
