@@ -1,0 +1,15 @@
+#!/usr/bin/env bash
+# Builds the program, its stand-ins and the tests, then runs the tests under Mono (and Xvfb where there is no display).
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build tests/LansaLio.Tests/LansaLio.Tests.csproj -c Debug -nologo -v q
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+cmd=(env MONO_IOMAP=all mono "$runner" tests/LansaLio.Tests/bin/Debug/net48/LansaLio.Tests.dll -parallel none "$@")
+log=$(mktemp)
+status=0
+if [ -n "${DISPLAY:-}" ]; then "${cmd[@]}" | tee "$log" || status=$?; else xvfb-run -a -s "-screen 0 1280x1024x24" "${cmd[@]}" | tee "$log" || status=$?; fi
+# plain closing line: "N passed, N failed"
+sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$log" | tail -1 |
+  { read -r total errors failed skipped && echo "$((total - failed - skipped)) passed, $((failed + errors)) failed, $skipped skipped"; } || true
+rm -f "$log"
+exit $status
