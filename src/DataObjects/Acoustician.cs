@@ -529,7 +529,7 @@ namespace LansaLio.DataObjects
 		public static Acoustician GetByID(long id, System.Data.Common.DbTransaction transaction)
 		{
 			List<Acoustician> list = null;
-			if ((GlobalInfo.DatabaseType == MultiDb.DatabaseType.SqlServer))
+			if ((GlobalInfo.DatabaseType == MultiDb.DatabaseType.SQLServer))
 			{
 				list = Get((defaultSelectStmt + "  where [AcousticianID] = @__identity"), transaction, new System.Data.Common.DbParameter[] {
                         new System.Data.SqlClient.SqlParameter("@__identity", id)});
@@ -588,7 +588,7 @@ namespace LansaLio.DataObjects
 			// value differs from ob are written, whatever IsModified says.
 			Acoustician original = GetByID(ob.AcousticianID, transaction);
 			string stmt = string.Empty;
-			if ((GlobalInfo.DatabaseType == MultiDb.DatabaseType.SqlServer))
+			if ((GlobalInfo.DatabaseType == MultiDb.DatabaseType.SQLServer))
 			{
 				if ((original == null))
 				{
@@ -923,7 +923,7 @@ namespace LansaLio.DataObjects
 			{
 				string stmt = string.Empty;
 				System.Data.Common.DbParameter param = null;
-				if ((GlobalInfo.DatabaseType == MultiDb.DatabaseType.SqlServer))
+				if ((GlobalInfo.DatabaseType == MultiDb.DatabaseType.SQLServer))
 				{
 					stmt = "delete acoustician where [AcousticianID] = @__identity";
 					param = new System.Data.SqlClient.SqlParameter("@__identity", ob.AcousticianID);

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using LansaLio.Helpers;
 using System.Data;
 using System.Data.Odbc;
-using LansaLio.Helpers.MultiDb;
 using System.Drawing;
 using System.Data.Common;
 
@@ -387,7 +386,7 @@ namespace LansaLio.DataObjects
         public static Audio GetByID(long id, DbTransaction transaction)
         {
             List<Audio> result = null;
-            if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SqlServer)
+            if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SQLServer)
             {
                 result = Get(defaultSelectStmt + "  where [ID] = @__identity",
                 transaction,
@@ -450,7 +449,7 @@ namespace LansaLio.DataObjects
             Audio tempAudio = GetByID((long)ob.ID, transaction);
             string stmt = string.Empty;
             
-            if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SqlServer)
+            if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SQLServer)
             {
                 if (tempAudio == null)
                 {
@@ -786,7 +785,7 @@ namespace LansaLio.DataObjects
                 string stmt = string.Empty; 
                 DbParameter parameter = null;
 
-                if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SqlServer)
+                if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SQLServer)
                 {
                     stmt = "delete audio where [ID] = @__identity";
                     parameter=new SqlParameter("@__identity", ob.ID);;
@@ -829,7 +828,7 @@ namespace LansaLio.DataObjects
         public static Audio GetByCustomerID(long id)
         {
             List<Audio> result = null;
-            if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SqlServer)
+            if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SQLServer)
             {
                 result = Get(defaultSelectStmt + "  where CustomerID = @CusID",
                 null,

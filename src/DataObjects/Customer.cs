@@ -423,7 +423,7 @@ namespace LansaLio.DataObjects
 		{
 			
 			// LastName is the only field marked required. The insert statements always send it,
-			// and the SqlServerCE insert never turns it into DBNull.
+			// and the SQL Server insert never turns it into DBNull.
 			this.SetRequiredState("LastName", true);
 		}
 		
@@ -830,7 +830,7 @@ namespace LansaLio.DataObjects
 		public static Customer GetByID(long id, System.Data.Common.DbTransaction transaction)
 		{
 			List<Customer> customers = null;
-            if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SqlServerCE)
+            if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SQLServer)
             {
                 // The value is passed as a named parameter, not pasted into the text.
                 customers = Customer.Get(Customer.defaultSelectStmt + "  where [CustomerID] = @__identity",
@@ -857,6 +857,14 @@ namespace LansaLio.DataObjects
 		#endregion
 		#region Helper Methods
 		
+		/// <summary>
+		/// This method retrieves Customer objects from the database.
+		/// </summary>
+		public static List<Customer> Get (string stmt)
+		{
+			return Customer.Get(stmt, (DbTransaction)null);
+		}
+
 		/// <summary>
 		/// This method retrieves Customer objects from the database.
 		/// </summary>
@@ -900,7 +908,7 @@ namespace LansaLio.DataObjects
 
             string stmt = string.Empty;
 
-            if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SqlServerCE)
+            if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SQLServer)
             {
                 if (originalCustomer == null)
                 {
@@ -1123,7 +1131,7 @@ namespace LansaLio.DataObjects
                     // parameter must be added in the same order as its clause in the text; the
                     // Changed clause sits between Health_insurance and Email, and both must move
                     // together if either moves. Empty strings and false are sent as they are, not
-                    // as DBNull, unlike the SqlServerCE branch.
+                    // as DBNull, unlike the SQL Server branch.
                     if (originalCustomer.LastName != ob.LastName) { stmt += "Lastname = ?, "; odbcParms.Add(new System.Data.Odbc.OdbcParameter("?", ob.LastName)); } if (originalCustomer.FirstName != ob.FirstName) { stmt += "Firstname = ?, "; odbcParms.Add(new System.Data.Odbc.OdbcParameter("?", ob.FirstName)); } if (originalCustomer.Sex != ob.Sex) { stmt += "Sex = ?, "; odbcParms.Add(new System.Data.Odbc.OdbcParameter("?", ob.Sex)); } if (originalCustomer.Adress1 != ob.Adress1) { stmt += "Adress1 = ?, "; odbcParms.Add(new System.Data.Odbc.OdbcParameter("?", ob.Adress1)); } if (originalCustomer.Adress2 != ob.Adress2) { stmt += "Adress2 = ?, "; odbcParms.Add(new System.Data.Odbc.OdbcParameter("?", ob.Adress2)); } if (originalCustomer.ZIP != ob.ZIP) { stmt += "Zip = ?, "; odbcParms.Add(new System.Data.Odbc.OdbcParameter("?", ob.ZIP)); } if (originalCustomer.City != ob.City) { stmt += "City = ?, "; odbcParms.Add(new System.Data.Odbc.OdbcParameter("?", ob.City)); } if (originalCustomer.State != ob.State) { stmt += "State = ?, "; odbcParms.Add(new System.Data.Odbc.OdbcParameter("?", ob.State)); } if (originalCustomer.Country != ob.Country) { stmt += "Country = ?, "; odbcParms.Add(new System.Data.Odbc.OdbcParameter("?", ob.Country)); } if (originalCustomer.Phone_Home != ob.Phone_Home) { stmt += "Phone_Home = ?, "; odbcParms.Add(new System.Data.Odbc.OdbcParameter("?", ob.Phone_Home)); } if (originalCustomer.Phone_Work != ob.Phone_Work) { stmt += "Phone_Work = ?, "; odbcParms.Add(new System.Data.Odbc.OdbcParameter("?", ob.Phone_Work)); } if (originalCustomer.Notes != ob.Notes) { stmt += "Notes = ?, "; odbcParms.Add(new System.Data.Odbc.OdbcParameter("?", ob.Notes)); } if (originalCustomer.BirthDate != ob.BirthDate) { stmt += "BirthDate = ?, "; odbcParms.Add(new System.Data.Odbc.OdbcParameter("?", ob.BirthDate)); } if (originalCustomer.Health_insurance != ob.Health_insurance) { stmt += "Health_insurance = ?, "; odbcParms.Add(new System.Data.Odbc.OdbcParameter("?", ob.Health_insurance)); } DateTime changeTime = DateTime.Now; stmt += "Changed = ?, ";odbcParms.Add(new System.Data.Odbc.OdbcParameter("?", changeTime));  if (originalCustomer.Email != ob.Email) { stmt += "Email = ?, "; odbcParms.Add(new System.Data.Odbc.OdbcParameter("?", ob.Email)); } if (originalCustomer.HealthInsuranceCompany != ob.HealthInsuranceCompany) { stmt += "HealthInsuranceCompany = ?, "; odbcParms.Add(new System.Data.Odbc.OdbcParameter("?", ob.HealthInsuranceCompany)); } if (originalCustomer.CustomerNumber != ob.CustomerNumber) { stmt += "CustomerNumber = ?, "; odbcParms.Add(new System.Data.Odbc.OdbcParameter("?", ob.CustomerNumber)); }
                     bool modified = false;
                     bool commandRequired = true;
@@ -1218,7 +1226,7 @@ namespace LansaLio.DataObjects
 			{
                 string stmt = string.Empty;
                 DbParameter identity = null;
-                if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SqlServerCE)
+                if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SQLServer)
                 {
                     stmt = "delete customers where [CustomerID] = @__identity";
                     identity = new SqlParameter("@__identity", ob.CustomerID);

@@ -9,7 +9,6 @@ namespace LansaLio.DataObjects {
     using System.Windows.Forms;
 	using System.ComponentModel;
     using LansaLio.Helpers;
-	using LansaLio.Helpers.Collections;
 	using LansaLio.DataAccess;
     using ARK;
 	/// <summary>
@@ -644,7 +643,7 @@ namespace LansaLio.DataObjects {
             // If the database type is neither SQL Server nor DBISAM, objects stays null and the
             // Count check throws.
             List<Session> objects = null;
-            if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SqlDatabase)
+            if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SQLServer)
             {
                 // The id is passed as a parameter, never placed into the SQL text.
                 objects = Get(defaultSelectStmt + "  where [SessionID] = @__identity", transaction, new SqlParameter("@__identity", id));
@@ -685,7 +684,7 @@ namespace LansaLio.DataObjects {
 			ob.OnDataObjectSaving(EventArgs.Empty);
 			
 			
-            if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SqlDatabase)
+            if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SQLServer)
             {
                 // A session counts as new when no row exists for its SessionID, including the
                 // default 0. The record is then inserted; otherwise only the columns that differ
@@ -1203,7 +1202,7 @@ namespace LansaLio.DataObjects {
 			try {
                 string cmd = string.Empty;
                 DbParameter parameter = null;
-                if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SqlDatabase)
+                if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SQLServer)
                 {
                     // In SQL Server syntax the FROM keyword of a delete may be left out. The
                     // DBISAM statement keeps it.
@@ -1239,7 +1238,7 @@ namespace LansaLio.DataObjects {
         public static List<Session> GetByCustomerID(int customerID)
         {
             List<Session> sessions = new List<Session>();
-            if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SqlDatabase)
+            if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SQLServer)
             {
                 // customerID is an int, so formatting it into the SQL text can only insert digits.
                 // Only records with IsPanRecord set are returned.
@@ -1272,6 +1271,20 @@ namespace LansaLio.DataObjects {
             parametersString = sb.ToString();
 
             return parametersString;            
+        }
+
+        /// <summary>
+        /// Turns the extid parameters of one ear into text that can be stored in a session.
+        /// </summary>
+        public static string GetExtParametersString(EarConstants earSide)
+        {
+            StringBuilder sb = new StringBuilder();
+
+            // Schreibt eine "name;value" Zeile pro extid Parameter.
+            foreach (KeyValuePair<string, int> param in GlobalInfo.ExtParams[earSide])
+                sb.AppendLine(string.Format("{0};{1}", param.Key, param.Value));
+
+            return sb.ToString();
         }
 
         /// <summary>

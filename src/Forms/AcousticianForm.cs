@@ -29,7 +29,7 @@ namespace LansaLio.Forms
                 {
                     iDemoAcousticianID = Convert.ToInt32(MultiDb.ExecuteScalar("select max(AcousticianID) from Acoustician"));
 
-                    if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SqlCe)
+                    if (GlobalInfo.DatabaseType == MultiDb.DatabaseType.SQLServer)
                     {
                         // The parameter style depends on the provider: a named @ID here, a
                         // positional "?" for ODBC below.

@@ -6,8 +6,6 @@ using System.IO;
 using System.Windows.Forms;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
-using LansaLio.CustomEntity;
-using LansaLio.ModelDB;
 using Telerik.WinControls;
 
 namespace LansaLio.Helpers
