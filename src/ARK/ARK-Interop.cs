@@ -61,7 +61,10 @@ namespace ARK
 		fRAM = 0,
 		fROM = 1,
 		fRegisters = 2,
-		fROMandRegisters = 3
+		fROMandRegisters = 3,
+		fProg = fRAM,
+		fBurn = fROM,
+		fBurnControl = fROMandRegisters
 	}
 
 	/// <summary>

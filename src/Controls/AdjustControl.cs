@@ -49,6 +49,43 @@ namespace LansaLio.Controls
         }
 
         /// <summary>
+        /// Constructor of the AdjustControl: builds its four graphs and loads the current memory
+        /// </summary>
+        /// <param name="earSide">earside which param is set to</param>
+        /// <param name="showSerialnumber">shows the serial number of the device</param>
+        /// <param name="showSimulation">shows the simulation label</param>
+        public AdjustControl(EarConstants earSide, bool showSerialnumber, bool showSimulation)
+        {
+            this.InitializeComponent();
+            this.earSide = earSide;
+
+            // Row 0 holds the G80 values (HLGAIN1..8), row 1 the G50 values (LLGAIN1..8).
+            this.gvCurves.Rows.Add(new object[] { 0, 0, 0, 0, 0, 0, 0, 0 });
+            this.gvCurves.Rows.Add(new object[] { 0, 0, 0, 0, 0, 0, 0, 0 });
+
+            // Output and gain graph lie on top of each other, the linear pair to their right;
+            // the view mode shows one of each.
+            this.gr = new GraphControl(earSide);
+            this.grGain = new GraphGainControl(earSide);
+            this.lgr = new LinearGraphControl(earSide);
+            this.lgrGain = new LinearGraphGainControl(earSide);
+            this.lgr.Location = new Point(this.gr.Width, 0);
+            this.lgrGain.Location = new Point(this.gr.Width, 0);
+            this.Controls.AddRange(new Control[] { this.gr, this.grGain, this.lgr, this.lgrGain });
+            this.rbOutput.IsChecked = GlobalInfo.ViewModeOutput;
+            this.rbGain.IsChecked = !GlobalInfo.ViewModeOutput;
+            this.rbOutput_ToggleStateChanged(this.rbOutput, null);
+
+            this.lblSerialnumber.Text = earSide == EarConstants.fLeft ? GlobalInfo.SerialnumberLeft : GlobalInfo.SerialnumberRight;
+            this.lblSerialnumber.Visible = showSerialnumber;
+            this.lblSimulation.Visible = showSimulation;
+            this.SetVisibleControls();
+            this.RefreshMuteButton();
+
+            this.Init();
+        }
+
+        /// <summary>
         /// Flag that indicates, which side
         /// </summary>
         private EarConstants earSide;
@@ -161,6 +198,109 @@ namespace LansaLio.Controls
         {
             this.tbAGCO.TrackBarElement.ValueChanged += this.tbAGCO_ValueChanged;
             this.isAGCOClicked = true;
+        }
+
+        /// <summary>
+        /// The low cut slider sets EQ1Centre; it is off at its minimum.
+        /// </summary>
+        private void tbLowCut_ValueChanged(object sender, EventArgs e)
+        {
+            if (!this.init)
+            {
+                Parameter par = this.SetParameterValue("EQ1Centre", this.tbLowCut.Value);
+                this.lblLowCutValue.Text = par.Value == par.Min ? string.Format("{0}", Translation.Get("LOWCUT_OFF")) : string.Format("{0:0,0} Hz", par.List[par.Value]);
+                this.WriteFilter(this.tbLowCut, ref this.lastIndexLowCut);
+            }
+        }
+
+        /// <summary>
+        /// The high cut slider sets EQ8Centre; it is off at its maximum.
+        /// </summary>
+        private void tbHighCut_ValueChanged(object sender, EventArgs e)
+        {
+            if (!this.init)
+            {
+                Parameter par = this.SetParameterValue("EQ8Centre", this.tbHighCut.Value);
+                this.lblHighCutValue.Text = par.Value == par.Max ? string.Format("{0}", Translation.Get("HIGHCUT_OFF")) : string.Format("{0:0,0} Hz", par.List[par.Value]);
+                this.WriteFilter(this.tbHighCut, ref this.lastIndexHighCut);
+            }
+        }
+
+        /// <summary>
+        /// Writes a filter corner and redraws. The device refuses a low cut above the high cut
+        /// (the one error GlobalInfo.Write passes on): the slider then goes back to lastIndex.
+        /// </summary>
+        private void WriteFilter(RadTrackBar trackBar, ref int lastIndex)
+        {
+            try
+            {
+                this.WriteMemory();
+                lastIndex = trackBar.Value;
+                this.RefreshGraphs(false);
+            }
+            catch (Exception exc)
+            {
+                this.trackBarException = exc;
+                RadMessageBox.Show(exc.Message, Translation.Get("Error"), MessageBoxButtons.OK, RadMessageIcon.Error);
+                trackBar.Value = lastIndex;
+            }
+        }
+
+        /// <summary>
+        /// The AGCO slider runs opposite to the parameter (see InitControlValues).
+        /// </summary>
+        private void tbAGCO_ValueChanged(object sender, EventArgs e)
+        {
+            if (!this.init)
+            {
+                Parameter par = this.SetParameterValue("AGCO", this.tbAGCO.Maximum - this.tbAGCO.Value + this.tbAGCO.Minimum);
+                this.lblAGCOValue.Text = string.Format("{0} dB", par.List[par.Value]);
+                this.lastIndexAGCO = this.tbAGCO.Value;
+                this.WriteMemory();
+                this.RefreshGraphs(false);
+            }
+        }
+
+        private void tbVC_ValueChanged(object sender, EventArgs e)
+        {
+            if (!this.init)
+            {
+                Parameter par = this.SetParameterValue("VC", this.tbVC.Value);
+                this.lblVCValue.Text = string.Format("{0} dB", par.List[par.Value]);
+                this.lastIndexVC = this.tbVC.Value;
+                this.WriteMemory();
+                this.RefreshGraphs(false);
+            }
+        }
+
+        private void chbFeedbackCanceller_ToggleStateChanged(object sender, StateChangedEventArgs args)
+        {
+            if (!this.init)
+            {
+                this.SetParameterValue("FeedBackCanceller", Convert.ToInt32(this.chbFeedbackCanceller.Checked));
+                this.WriteMemory();
+            }
+        }
+
+        private void ddlNoiseReductionMode_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)
+        {
+            if (!this.init && e.Position != -1)
+            {
+                this.SetParameterValue("Noise Reduction", e.Position);
+                this.WriteMemory();
+            }
+        }
+
+        /// <summary>
+        /// The expansion list holds the List of SQUELCH1, so the position is the value.
+        /// </summary>
+        private void ddlNoiseReductionExpansion_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)
+        {
+            if (!this.init && e.Position != -1)
+            {
+                this.SetParameterValue("SQUELCH1", e.Position);
+                this.WriteMemory();
+            }
         }
         #endregion
 
@@ -1372,6 +1512,151 @@ namespace LansaLio.Controls
                         this.gvCurves.Rows[0].Cells[7].IsSelected = true;
                         this.gvCurves.Rows[1].Cells[7].IsSelected = true;
                         break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Raises every selected gain one step. The G50 row goes first, so a G80 value may follow
+        /// its G50 value up.
+        /// </summary>
+        private void btnGridUp_Click(object sender, EventArgs e)
+        {
+            for (int row = 1; row >= 0; row--)
+            {
+                foreach (GridViewCellInfo cell in this.gvCurves.Rows[row].Cells)
+                {
+                    if (cell.IsSelected && cell.Tag != null)
+                    {
+                        this.IncreaseGainEditor((string)cell.Tag);
+                    }
+                }
+            }
+
+            this.WriteMemory();
+            this.RefreshGraphs(false);
+        }
+
+        /// <summary>
+        /// Lowers every selected gain one step, the G80 row first, so a G50 value may follow its
+        /// G80 value down.
+        /// </summary>
+        private void btnGridDown_Click(object sender, EventArgs e)
+        {
+            for (int row = 0; row < 2; row++)
+            {
+                foreach (GridViewCellInfo cell in this.gvCurves.Rows[row].Cells)
+                {
+                    if (cell.IsSelected && cell.Tag != null)
+                    {
+                        this.DecreaseGainEditor((string)cell.Tag);
+                    }
+                }
+            }
+
+            this.WriteMemory();
+            this.RefreshGraphs(false);
+        }
+
+        /// <summary>
+        /// Raises the gain paramKey ("HLGAIN1".."LLGAIN8") one step if GlobalInfo.CanIncrement
+        /// allows it. Writing and redrawing are left to the caller.
+        /// </summary>
+        /// <param name="paramKey">
+        /// The param key.
+        /// </param>
+        public void IncreaseGainEditor(string paramKey)
+        {
+            if (GlobalInfo.CanIncrement(paramKey, this.earSide))
+            {
+                this.ChangeGain(paramKey, 1);
+            }
+        }
+
+        /// <summary>
+        /// Lowers the gain paramKey one step if GlobalInfo.CanDecrement allows it.
+        /// </summary>
+        /// <param name="paramKey">
+        /// The param key.
+        /// </param>
+        public void DecreaseGainEditor(string paramKey)
+        {
+            if (GlobalInfo.CanDecrement(paramKey, this.earSide))
+            {
+                this.ChangeGain(paramKey, -1);
+            }
+        }
+
+        /// <summary>
+        /// Steps a gain one entry of its List in the G80/G50 snapshot and in the memory, shows it
+        /// in its grid cell and recalculates the band's ratio. A step that leaves an infinite ratio
+        /// infinite is taken back (ChangeValuesAllowed).
+        /// </summary>
+        private void ChangeGain(string paramKey, int step)
+        {
+            Parameter par = paramKey.StartsWith("HLGAIN") ? GlobalInfo.Devices[earSide].G80Values[paramKey] : GlobalInfo.Devices[earSide].G50Values[paramKey];
+            par.Value += step;
+            if (!this.ChangeValuesAllowed(paramKey, this.earSide))
+            {
+                par.Value -= step;
+                return;
+            }
+
+            this.SetParameterValue(paramKey, par.Value);
+            this.gvCurves.Rows[paramKey.StartsWith("HLGAIN") ? 0 : 1].Cells[Convert.ToInt32(paramKey.Substring(6, 1)) - 1].Value = par.List[par.Value];
+            this.CalcCompressionRatio(paramKey);
+        }
+
+        /// <summary>
+        /// Sets the named parameter of the current memory and returns it; null if the memory has none.
+        /// </summary>
+        private Parameter SetParameterValue(string name, int value)
+        {
+            for (int i = 0; i < GlobalInfo.Devices[earSide].Parameters[GlobalInfo.Devices[earSide].CurrentMemory].Count; i++)
+            {
+                Parameter par = GlobalInfo.Devices[earSide].Parameters[GlobalInfo.Devices[earSide].CurrentMemory][i];
+                if (par.Name.Equals(name))
+                {
+                    par.Value = value;
+                    return par;
+                }
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Moves the output limiter (MPO, the AGCO parameter) one step: up when increase is true,
+        /// down otherwise. The fitting assistant lowers it to activate MPO and raises it again on
+        /// undo. The slider follows, and its handler sets the parameter.
+        /// </summary>
+        /// <param name="increase">
+        /// The increase.
+        /// </param>
+        public void ActivateMPO(bool increase)
+        {
+            int pos = this.tbAGCO.Value + (increase ? -1 : 1);
+            if (pos >= this.tbAGCO.Minimum && pos <= this.tbAGCO.Maximum)
+            {
+                this.tbAGCO.Value = pos;
+            }
+        }
+
+        /// <summary>
+        /// Loads the volume control slider from the VC parameter of the current memory.
+        /// </summary>
+        public void InitVC()
+        {
+            for (int i = 0; i < GlobalInfo.Devices[earSide].Parameters[GlobalInfo.Devices[earSide].CurrentMemory].Count; i++)
+            {
+                Parameter par = GlobalInfo.Devices[earSide].Parameters[GlobalInfo.Devices[earSide].CurrentMemory][i];
+                if (par.Name.Equals("VC"))
+                {
+                    this.tbVC.Minimum = par.Min;
+                    this.tbVC.Maximum = par.Max;
+                    this.lastIndexVC = par.Value;
+                    this.tbVC.Value = par.Value;
+                    this.lblVCValue.Text = string.Format("{0} dB", par.List[par.Value]);
                 }
             }
         }

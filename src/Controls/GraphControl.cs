@@ -89,6 +89,127 @@ namespace LansaLio.Controls
         private Telerik.WinControls.UI.RadLabel lblCoordinates;
         private Telerik.WinControls.UI.RadContextMenu cmOptions;
 
+        /// <summary>
+        /// Output graph (dB SPL over frequency) of one ear. Same layout as GraphGainControl: a 400 x
+        /// 385 px grid from 100 Hz to 10 kHz and from 130 down to 30 dB SPL, 25 px from the top left.
+        /// </summary>
+        public GraphControl(EarConstants earSide)
+        {
+            AutoScaleMode = AutoScaleMode.None;
+            InitializeComponent();
+
+            miOSPL = new RadMenuItem(Translation.Get("CONTMENU_SHOW_OSPL"));
+            miOSPL.Image = GlobalInfo.ShowOSPL90Curve ? Resource.ok_16 : Resource.cancel_16;
+            miOSPL.Click += miOSPL_Click;
+            miG65 = new RadMenuItem(Translation.Get("CONTMENU_SHOW_G65"));
+            miG65.Image = GlobalInfo.ShowG65Curve ? Resource.ok_16 : Resource.cancel_16;
+            miG65.Click += miG65_Click;
+            cmOptions.Items.Add(miOSPL);
+            cmOptions.Items.Add(miG65);
+
+            this.earSide = earSide;
+            startFrequency = 100;
+            decades = 2;
+            xAxisSize = 400;
+            yAxisSize = 385;
+            spaceTop = 25;
+            spaceLeft = 25;
+            xAxisValues = new List<int>() { 100, 125, 250, 500, 750, 1000, 1500, 2000, 3000, 4000, 6000, 8000, 10000 };
+            xAxisLabels = new List<string>() { "", ",", "250", "500", "750", "1k", "1,5k", "2k", "3k", "4k", "6k", "8k", "10k" };
+            yAxisValues = new List<int>() { 130, 120, 110, 100, 90, 80, 70, 60, 50, 40, 30 };
+            yAxisLabels = new List<string>() { "130", "120", "110", "100", "90", "80", "70", "60", "50", "40", "30" };
+            // The curves are sampled at the frequencies GraphGainControl uses.
+            xDetailedFreq = new List<double>() { 100, 102, 105, 109, 111, 113, 115, 117, 119, 121, 123, 125, 130, 133, 137, 140, 145, 150, 155, 160, 165, 170, 175, 180, 185, 190, 195, 200, 206, 212, 218, 224, 230, 237, 244, 250, 257, 265, 272, 280, 290, 300, 307, 315, 325, 335, 345, 355, 365, 375, 387, 400, 412, 425, 437, 450, 462, 475, 487, 500, 515, 530, 545, 560, 580, 600, 615, 630, 650, 670, 690, 710, 730, 750, 775, 800, 825, 850, 875, 900, 925, 950, 975, 1000, 1030, 1060, 1090, 1120, 1150, 1180, 1210, 1250, 1300, 1330, 1370, 1400, 1450, 1500, 1550, 1600, 1650, 1700, 1750, 1800, 1850, 1900, 1950, 2000, 2060, 2120, 2180, 2240, 2300, 2370, 2440, 2500, 2570, 2650, 2720, 2800, 2900, 3000, 3070, 3150, 3250, 3350, 3450, 3550, 3650, 3750, 3870, 4000, 4120, 4250, 4370, 4500, 4620, 4750, 4870, 5000, 5150, 5300, 5450, 5600, 5800, 6000, 6150, 6300, 6500, 6700, 6900, 7100, 7300, 7500, 7750, 8000, 8250, 8500, 8750, 9000, 9250, 9500, 9750, 10000 };
+
+            // Left ear in blues, right ear in reds, as in GraphGainControl.
+            if (earSide == EarConstants.Left)
+            {
+                pG50 = new Pen(Color.FromArgb(0, 0, 255), 2f);
+                pG80 = new Pen(Color.FromArgb(0, 0, 204), 2f);
+                pG65 = new Pen(Color.FromArgb(0, 0, 230), 2f);
+            }
+            else
+            {
+                pG50 = new Pen(Color.FromArgb(255, 0, 0), 2f);
+                pG80 = new Pen(Color.FromArgb(204, 0, 0), 2f);
+                pG65 = new Pen(Color.FromArgb(230, 0, 0), 2f);
+            }
+
+            InitOSPL();
+            RefreshGraph();
+        }
+
+        /// <summary>
+        /// Samples the output at 50, 65 and 80 dB input, loads the target curves of the current
+        /// memory and draws everything into a new bitmap.
+        /// </summary>
+        public void RefreshGraph()
+        {
+            bmp = new Bitmap(pbChart.Width, pbChart.Height);
+            pbChart.Image = bmp;
+            g = Graphics.FromImage(bmp);
+            g.Clear(Color.White);
+
+            CalculatePositions();
+            CalculateSpaces();
+            CalculateDetailedPosiotions();
+            CalculateChannelSplitAndPoints();
+
+            g50Values.Clear();
+            g65Values.Clear();
+            g80Values.Clear();
+            foreach (double freq in xDetailedFreq)
+            {
+                g50Values.Add(freq, ChartYFromChartX(freq, 50));
+                g65Values.Add(freq, ChartYFromChartX(freq, 65));
+                g80Values.Add(freq, ChartYFromChartX(freq, 80));
+            }
+
+            // Target curves are reloaded only while they are drawn for the current memory.
+            if (GlobalInfo.Devices[earSide].HV[GlobalInfo.Devices[earSide].CurrentMemory].Draw)
+            {
+                hvValuesG50.Clear();
+                hvValuesG80.Clear();
+                foreach (Point p in GlobalInfo.Devices[earSide].HV[GlobalInfo.Devices[earSide].CurrentMemory].HVValues)
+                {
+                    hvValuesG50.Add(p.X, p.Y);
+                    hvValuesG80.Add(p.X, p.Y);
+                }
+            }
+
+            if (GlobalInfo.Devices[earSide].NAL[GlobalInfo.Devices[earSide].CurrentMemory].Draw)
+            {
+                nalValuesG50.Clear();
+                nalValuesG80.Clear();
+                foreach (Point p in GlobalInfo.Devices[earSide].NAL[GlobalInfo.Devices[earSide].CurrentMemory].NALValuesG50)
+                {
+                    nalValuesG50.Add(p.X, p.Y);
+                }
+                foreach (Point p in GlobalInfo.Devices[earSide].NAL[GlobalInfo.Devices[earSide].CurrentMemory].NALValuesG80)
+                {
+                    nalValuesG80.Add(p.X, p.Y);
+                }
+            }
+
+            DrawNALGraphs();
+            DrawHVGraphs();
+            DrawGrid();
+            DrawGraphs();
+            DrawChannelSplitAndPoints();
+        }
+
+        /// <summary>
+        /// Samples the OSPL90 curve, the output at 90 dB SPL input, which DrawOSPL90Curve fills.
+        /// </summary>
+        public void InitOSPL()
+        {
+            OSPL90ToDraw.Clear();
+            foreach (double freq in xDetailedFreq)
+            {
+                OSPL90ToDraw.Add(freq, ChartYFromChartX(freq, 90));
+            }
+        }
+
         private void pbChart_MouseMove(object sender, MouseEventArgs e)
         {
             MouseMoveDraw(new Point(e.X, e.Y));

@@ -338,6 +338,14 @@ namespace LansaLio.Controls
         }
 
         /// <summary>
+        /// Samples and draws the graph again, through the same Init the constructor calls.
+        /// </summary>
+        public void RefreshGraph()
+        {
+            Init();
+        }
+
+        /// <summary>
         /// Blocks the caller for 100 ms after Prepare. If Prepare throws, the exception is dropped
         /// and the sleep is skipped.
         /// </summary>

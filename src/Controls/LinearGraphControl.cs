@@ -448,6 +448,38 @@ namespace LansaLio.Controls
 			}
 		}
 
+		/// <summary>
+		/// Builds the bitmap, reads the channel points and samples each channel's output at its
+		/// point frequency for every input level, then draws the grid and the four curves.
+		/// </summary>
+		private void Init()
+		{
+			bmp = new Bitmap(pbChart.Width, pbChart.Height);
+			pbChart.Image = bmp;
+			g = Graphics.FromImage(bmp);
+			g.Clear(Color.White);
+			CalculatePositions();
+			CalculateSpaces();
+			CalculateChannelSplitAndPoints();
+			DrawGrid();
+			if (!notFinishedCalculation)
+			{
+				IGraph graph = earSide == EarConstants.LEFT ? GlobalInfo.Graph2Left : GlobalInfo.Graph2Right;
+				curveOutputValues1.Clear();
+				curveOutputValues2.Clear();
+				curveOutputValues3.Clear();
+				curveOutputValues4.Clear();
+				foreach (double input in curveInputValues)
+				{
+					curveOutputValues1.Add(graph.CalcPoint(input, chPoint1x, 0));
+					curveOutputValues2.Add(graph.CalcPoint(input, chPoint2x, 0));
+					curveOutputValues3.Add(graph.CalcPoint(input, chPoint3x, 0));
+					curveOutputValues4.Add(graph.CalcPoint(input, chPoint4x, 0));
+				}
+				DrawGraph();
+			}
+		}
+
 		public void RefreshGraph()
 		{
 			// Refreshing re-runs the same Init that the constructor calls.

@@ -29,6 +29,44 @@ namespace LansaLio.Forms
         private int leftRealIDXonDevice;
         private int rightRealIDXonDevice;
 
+        /// <summary>
+        /// Product and receiver for each ear. The product combos give the product's alias, the
+        /// receiver combos (filled when a product is picked) the index of the product in the
+        /// library, which GlobalInfo.InitProduct takes.
+        /// </summary>
+        public ChooseDeviceForm()
+        {
+            InitializeComponent();
+            init = true;
+
+            productsLeft = Products.GetAllTranslatedProducts();
+            productsRight = Products.GetAllTranslatedProducts();
+
+            cmbProductLeft.DisplayMember = "Alias";
+            cmbProductLeft.ValueMember = "Alias";
+            cmbReceiverLeft.DisplayMember = "Receiver";
+            cmbReceiverLeft.ValueMember = "Index";
+            cmbProductLeft.DataSource = productsLeft;
+            ComboHelper.SetStandarSetStandardProperties(cmbProductLeft);
+            cmbProductLeft.EditorControl.ShowColumnHeaders = false;
+
+            cmbProductRight.DisplayMember = "Alias";
+            cmbProductRight.ValueMember = "Alias";
+            cmbReceiverRight.DisplayMember = "Receiver";
+            cmbReceiverRight.ValueMember = "Index";
+            cmbProductRight.DataSource = productsRight;
+            ComboHelper.SetStandarSetStandardProperties(cmbProductRight);
+            cmbProductRight.EditorControl.ShowColumnHeaders = false;
+
+            // A side is used only while its box is checked.
+            cmbProductLeft.Enabled = chbUseLeft.Checked;
+            cmbReceiverLeft.Enabled = chbUseLeft.Checked;
+            cmbProductRight.Enabled = chbUseRight.Checked;
+            cmbReceiverRight.Enabled = chbUseRight.Checked;
+
+            init = false;
+        }
+
         private void btnOK_Click(object sender, EventArgs e)
         {
             OK();
@@ -146,6 +184,44 @@ namespace LansaLio.Forms
             cmbReceiverRight.DataSource = Products.GetProductsByTranslation(Convert.ToString(cmbProductRight.SelectedValue));
             ComboHelper.SetStandarSetStandardProperties(cmbReceiverRight);
             cmbReceiverRight.EditorControl.ShowColumnHeaders = false;
+        }
+
+        /// <summary>
+        /// The chosen receiver is the one the TextChanged handler keeps; a used side gets the
+        /// product of that receiver.
+        /// </summary>
+        private void cmbReceiverLeft_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cmbReceiverLeft.SelectedValue != null)
+            {
+                leftRealIDXonDevice = Convert.ToInt32(cmbReceiverLeft.SelectedValue);
+                if (chbUseLeft.Checked)
+                {
+                    GlobalInfo.InitProduct(ARK.EarConstants.fLeft, leftRealIDXonDevice);
+                }
+            }
+        }
+
+        private void cmbReceiverRight_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cmbReceiverRight.SelectedValue != null)
+            {
+                rightRealIDXonDevice = Convert.ToInt32(cmbReceiverRight.SelectedValue);
+                if (chbUseRight.Checked)
+                {
+                    GlobalInfo.InitProduct(ARK.EarConstants.fRight, rightRealIDXonDevice);
+                }
+            }
+        }
+
+        private void ddlLeftDevice_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)
+        {
+            prodIdxLeft = e.Position;
+        }
+
+        private void ddlRightDevice_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)
+        {
+            prodIdxRight = e.Position;
         }
 
         private void cmbReceiverLeft_TextChanged(object sender, EventArgs e)

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Windows.Forms;
 
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
@@ -22,75 +24,6 @@ namespace LansaLio.Forms
 
         private Color defColor;
         private bool init;
-
-        private IContainer components;
-        private RadButton btnCH1;
-        private RadTextBox txtAGCiFA1;
-        private RadTextBox txtAGCiSA1;
-        private RadTextBox txtAGCiFR1;
-        private RadTextBox txtAGCiSR1;
-        private RadTextBox txtAGCiSR2;
-        private RadTextBox txtAGCiFR2;
-        private RadTextBox txtAGCiSA2;
-        private RadTextBox txtAGCiFA2;
-        private RadButton btnCH2;
-        private RadTextBox txtAGCiSR4;
-        private RadTextBox txtAGCiFR4;
-        private RadTextBox txtAGCiSA4;
-        private RadTextBox txtAGCiFA4;
-        private RadButton btnCH4;
-        private RadTextBox txtAGCiSR3;
-        private RadTextBox txtAGCiFR3;
-        private RadTextBox txtAGCiSA3;
-        private RadTextBox txtAGCiFA3;
-        private RadButton btnCH3;
-        private RadTextBox txtAGCiSR6;
-        private RadTextBox txtAGCiFR6;
-        private RadTextBox txtAGCiSA6;
-        private RadTextBox txtAGCiFA6;
-        private RadButton btnCH6;
-        private RadTextBox txtAGCiSR5;
-        private RadTextBox txtAGCiFR5;
-        private RadTextBox txtAGCiSA5;
-        private RadTextBox txtAGCiFA5;
-        private RadButton btnCH5;
-        private RadTextBox txtAGCiSR8;
-        private RadTextBox txtAGCiFR8;
-        private RadTextBox txtAGCiSA8;
-        private RadTextBox txtAGCiFA8;
-        private RadButton btnCH8;
-        private RadTextBox txtAGCiSR7;
-        private RadTextBox txtAGCiFR7;
-        private RadTextBox txtAGCiSA7;
-        private RadTextBox txtAGCiFA7;
-        private RadButton btnCH7;
-        private RadButton bntAll;
-        private RadButton btnAGCiFastAttack;
-        private RadButton btnAGCiSlowAttack;
-        private RadButton btnAGCiFastRelease;
-        private RadButton btnAGCiSlowRelease;
-        private RadLabel lblAGCi;
-        private RadLabel lblAGCo;
-        private RadLabel lblExpansion;
-        private RadButton btnAGCoRelease;
-        private RadButton btnAGCoAttack;
-        private RadTextBox txtAGCoRelease;
-        private RadTextBox txtAGCoAttack;
-        private RadButton btnExpansionRelease;
-        private RadButton btnExpansionAttack;
-        private RadTextBox txtExpansionRelease;
-        private RadTextBox txtExpansionAttack;
-        private RadButton btnAGCoValueUp;
-        private RadButton btnAGCoValueDown;
-        private RadButton btnExpansionValueDown;
-        private RadButton btnExpansionValueUp;
-        private RadButton btnAGCiValueUp;
-        private RadButton btnAGCiValueDown;
-        private RadButton btnClose;
-        private RadGridView gvAGCI;
-        private RadButton btnGridDown;
-        private RadButton btnGridUp;
-
 
         /// <summary>
         /// Конструктор формы DynamicsForm
@@ -221,6 +154,26 @@ namespace LansaLio.Forms
             // RadTextBox.
             this.lastAGCIEditor = sender as RadTextBox;
         }
+        /// <summary>
+        /// Кнопка вверх для AGCi: the parameter named by the last entered text box one step up
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnAGCiValueUp_Click(object sender, EventArgs e)
+        {
+            if (this.lastAGCIEditor != null)
+                ChangeValues(new string[] { (string)this.lastAGCIEditor.Tag }, 1);
+        }
+        /// <summary>
+        /// Кнопка вниз для AGCi
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnAGCiValueDown_Click(object sender, EventArgs e)
+        {
+            if (this.lastAGCIEditor != null)
+                ChangeValues(new string[] { (string)this.lastAGCIEditor.Tag }, -1);
+        }
         #endregion AGCI
         #region AGCO
 
@@ -261,6 +214,26 @@ namespace LansaLio.Forms
             // Same read-only rule as for the attack field.
             e.Cancel = true;
         }
+        /// <summary>
+        /// Кнопка вверх для AGCo: the highlighted box's parameter ("Slow Attack" or "Slow Release", its Tag) one step up
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnAGCoValueUp_Click(object sender, EventArgs e)
+        {
+            if (this.lastAGCOEditor != null)
+                ChangeValues(new string[] { (string)this.lastAGCOEditor.Tag }, 1);
+        }
+        /// <summary>
+        /// Кнопка вниз для AGCo
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnAGCoValueDown_Click(object sender, EventArgs e)
+        {
+            if (this.lastAGCOEditor != null)
+                ChangeValues(new string[] { (string)this.lastAGCOEditor.Tag }, -1);
+        }
         #endregion AGCO
         #region Expansion
 
@@ -299,6 +272,26 @@ namespace LansaLio.Forms
         {
             // Cancelling every change keeps the expansion release field read-only.
             e.Cancel = true;
+        }
+        /// <summary>
+        /// Кнопка вверх для Expansion: SQA1 or SQR1, the parameters Init shows in the two boxes
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnExpansionValueUp_Click(object sender, EventArgs e)
+        {
+            if (this.lastExpansionEditor != null)
+                ChangeValues(new string[] { this.lastExpansionEditor == this.txtExpansionAttack ? "SQA1" : "SQR1" }, 1);
+        }
+        /// <summary>
+        /// Кнопка вниз для Expansion
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnExpansionValueDown_Click(object sender, EventArgs e)
+        {
+            if (this.lastExpansionEditor != null)
+                ChangeValues(new string[] { this.lastExpansionEditor == this.txtExpansionAttack ? "SQA1" : "SQR1" }, -1);
         }
         #endregion Expansion
         /// <summary>
@@ -459,6 +452,59 @@ namespace LansaLio.Forms
 
         }
         /// <summary>
+        /// Кнопка вверх: every selected cell of the grid one step up
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnGridUp_Click(object sender, EventArgs e)
+        {
+            ChangeValues(SelectedGridParameters(), 1);
+        }
+        /// <summary>
+        /// Кнопка вниз: every selected cell of the grid one step down
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnGridDown_Click(object sender, EventArgs e)
+        {
+            ChangeValues(SelectedGridParameters(), -1);
+        }
+        /// <summary>
+        /// Names of the parameters behind the selected cells, from the Tags that Init sets
+        /// </summary>
+        private List<string> SelectedGridParameters()
+        {
+            List<string> names = new List<string>();
+            foreach (GridViewRowInfo row in this.gvAGCI.Rows)
+            {
+                foreach (GridViewCellInfo cell in row.Cells)
+                {
+                    if (cell.IsSelected && cell.Tag != null)
+                        names.Add((string)cell.Tag);
+                }
+            }
+            return names;
+        }
+        /// <summary>
+        /// Moves each named parameter of the current memory one entry of its List up (step 1) or
+        /// down (step -1), staying within Min..Max, then shows the values again and writes the memory
+        /// </summary>
+        /// <param name="names"></param>
+        /// <param name="step"></param>
+        private void ChangeValues(IEnumerable<string> names, int step)
+        {
+            foreach (string name in names)
+            {
+                foreach (Parameter parameter in GlobalInfo.Devices[earSide].Parameters[GlobalInfo.Devices[earSide].CurrentMemory])
+                {
+                    if (parameter.Name.Equals(name) && parameter.Value + step >= parameter.Min && parameter.Value + step <= parameter.Max)
+                        parameter.Value += step;
+                }
+            }
+            this.Init();
+            WriteMemory();
+        }
+        /// <summary>
         /// Выделить все
         /// </summary>
         /// <param name="sender"></param>
@@ -546,6 +592,380 @@ namespace LansaLio.Forms
             {
                 cell.IsSelected = false;
             }
+        }
+
+        private void btnAGCiFastRelease_Click(object sender, EventArgs e)
+        {
+            // Row 2 holds the fast release times. The current cell moves to channel 1 and the
+            // whole row is selected, so the other three rows are cleared first. With fewer than
+            // four rows or no columns, this indexing throws.
+            gvAGCI.CurrentRow = gvAGCI.Rows[2];
+            gvAGCI.CurrentColumn = gvAGCI.Columns[0];
+
+            foreach (GridViewCellInfo cellInfo in gvAGCI.Rows[0].Cells)
+            {
+                cellInfo.IsSelected = false;
+            }
+
+            foreach (GridViewCellInfo cellInfo in gvAGCI.Rows[1].Cells)
+            {
+                cellInfo.IsSelected = false;
+            }
+
+            foreach (GridViewCellInfo cellInfo in gvAGCI.Rows[2].Cells)
+            {
+                cellInfo.IsSelected = true;
+            }
+
+            foreach (GridViewCellInfo cellInfo in gvAGCI.Rows[3].Cells)
+            {
+                cellInfo.IsSelected = false;
+            }
+        }
+
+        private void btnAGCiSlowRelease_Click(object sender, EventArgs e)
+        {
+            // Row 3 holds the slow release times. This mirrors the fast release button: it selects
+            // only this row and puts the current cell on channel 1.
+            gvAGCI.CurrentRow = gvAGCI.Rows[3];
+            gvAGCI.CurrentColumn = gvAGCI.Columns[0];
+
+            foreach (GridViewCellInfo cellInfo in gvAGCI.Rows[0].Cells)
+            {
+                cellInfo.IsSelected = false;
+            }
+
+            foreach (GridViewCellInfo cellInfo in gvAGCI.Rows[1].Cells)
+            {
+                cellInfo.IsSelected = false;
+            }
+
+            foreach (GridViewCellInfo cellInfo in gvAGCI.Rows[2].Cells)
+            {
+                cellInfo.IsSelected = false;
+            }
+
+            foreach (GridViewCellInfo cellInfo in gvAGCI.Rows[3].Cells)
+            {
+                cellInfo.IsSelected =  true;
+            }
+        }
+
+        /// <summary>
+        /// Copies the current memory's parameters into the form. Grid rows are fixed by kind: 0
+        /// fast attack (FA), 1 slow attack (SA), 2 fast release (FR), 3 slow release (SR). The
+        /// digit in the name is the channel, stored at cell index digit minus one, so "SR3" goes to
+        /// Rows[3].Cells[2]. Names that match nothing are skipped, and a parameter absent from the
+        /// list leaves its cell unchanged.
+        /// </summary>
+        private void Init()
+        {
+            for (int j = 0; j < GlobalInfo.Devices[earSide].Parameters[GlobalInfo.Devices[earSide].CurrentMemory].Count; j++)
+            {
+                Parameter parameter = GlobalInfo.Devices[earSide].Parameters[GlobalInfo.Devices[earSide].CurrentMemory][j];
+
+                if (parameter.Name.Equals("FA1"))
+                {
+                    // Value is an index into List, and the cell shows the List entry rather than
+                    // the raw index. A Value outside List throws here and ends the whole load. The
+                    // Tag records which parameter the cell came from.
+                    gvAGCI.Rows[0].Cells[0].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[0].Cells[0].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("FA2"))
+                {
+                    gvAGCI.Rows[0].Cells[1].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[0].Cells[1].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("FA3"))
+                {
+                    gvAGCI.Rows[0].Cells[2].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[0].Cells[2].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("FA4"))
+                {
+                    gvAGCI.Rows[0].Cells[3].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[0].Cells[3].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("FA5"))
+                {
+                    gvAGCI.Rows[0].Cells[4].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[0].Cells[4].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("FA6"))
+                {
+                    gvAGCI.Rows[0].Cells[5].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[0].Cells[5].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("FA7"))
+                {
+                    gvAGCI.Rows[0].Cells[6].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[0].Cells[6].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("FA8"))
+                {
+                    gvAGCI.Rows[0].Cells[7].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[0].Cells[7].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("SA1"))
+                {
+                    gvAGCI.Rows[1].Cells[0].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[1].Cells[0].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("SA2"))
+                {
+                    gvAGCI.Rows[1].Cells[1].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[1].Cells[1].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("SA3"))
+                {
+                    gvAGCI.Rows[1].Cells[2].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[1].Cells[2].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("SA4"))
+                {
+                    gvAGCI.Rows[1].Cells[3].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[1].Cells[3].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("SA5"))
+                {
+                    gvAGCI.Rows[1].Cells[4].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[1].Cells[4].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("SA6"))
+                {
+                    gvAGCI.Rows[1].Cells[5].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[1].Cells[5].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("SA7"))
+                {
+                    gvAGCI.Rows[1].Cells[6].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[1].Cells[6].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("SA8"))
+                {
+                    gvAGCI.Rows[1].Cells[7].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[1].Cells[7].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("FR1"))
+                {
+                    gvAGCI.Rows[2].Cells[0].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[2].Cells[0].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("FR2"))
+                {
+                    gvAGCI.Rows[2].Cells[1].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[2].Cells[1].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("FR3"))
+                {
+                    gvAGCI.Rows[2].Cells[2].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[2].Cells[2].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("FR4"))
+                {
+                    gvAGCI.Rows[2].Cells[3].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[2].Cells[3].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("FR5"))
+                {
+                    gvAGCI.Rows[2].Cells[4].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[2].Cells[4].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("FR6"))
+                {
+                    gvAGCI.Rows[2].Cells[5].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[2].Cells[5].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("FR7"))
+                {
+                    gvAGCI.Rows[2].Cells[6].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[2].Cells[6].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("FR8"))
+                {
+                    gvAGCI.Rows[2].Cells[7].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[2].Cells[7].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("SR1"))
+                {
+                    gvAGCI.Rows[3].Cells[0].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[3].Cells[0].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("SR2"))
+                {
+                    gvAGCI.Rows[3].Cells[1].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[3].Cells[1].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("SR3"))
+                {
+                    gvAGCI.Rows[3].Cells[2].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[3].Cells[2].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("SR4"))
+                {
+                    gvAGCI.Rows[3].Cells[3].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[3].Cells[3].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("SR5"))
+                {
+                    gvAGCI.Rows[3].Cells[4].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[3].Cells[4].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("SR6"))
+                {
+                    gvAGCI.Rows[3].Cells[5].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[3].Cells[5].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("SR7"))
+                {
+                    gvAGCI.Rows[3].Cells[6].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[3].Cells[6].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("SR8"))
+                {
+                    gvAGCI.Rows[3].Cells[7].Value = parameter.List[parameter.Value];
+                    gvAGCI.Rows[3].Cells[7].Tag = parameter.Name;
+                }
+                else if (parameter.Name.Equals("SQA1"))
+                {
+                    // The handler is detached while the text is set from the device, so loading
+                    // does not run it as if the user had typed. It must be reattached right after,
+                    // or later edits to this box are ignored.
+                    this.txtExpansionAttack.TextChanging -= txtExpansionAttack_TextChanging;
+                    this.txtExpansionAttack.Text = String.Format("{0}", parameter.List[parameter.Value]);
+                    this.txtExpansionAttack.TextChanging += txtExpansionAttack_TextChanging;
+                }
+                else if (parameter.Name.Equals("SQR1"))
+                {
+                    this.txtExpansionRelease.TextChanging -= txtExpansionRelease_TextChanging;
+                    this.txtExpansionRelease.Text = String.Format("{0}", parameter.List[parameter.Value]);
+                    this.txtExpansionRelease.TextChanging += txtExpansionRelease_TextChanging;
+                }
+                else if (parameter.Name.Equals("Slow Attack"))
+                {
+                    // Output-compression timing comes from the parameters named "Slow Attack" and
+                    // "Slow Release". These are separate from the per-channel SA and SR values in
+                    // the grid.
+                    this.txtAGCoAttack.TextChanging -= txtAGCoAttack_TextChanging;
+                    this.txtAGCoAttack.Text = String.Format("{0}", parameter.List[parameter.Value]);
+                    this.txtAGCoAttack.TextChanging += txtAGCoAttack_TextChanging;
+                }
+                else if (parameter.Name.Equals("Slow Release"))
+                {
+                    this.txtAGCoRelease.TextChanging -= txtAGCoRelease_TextChanging;
+                    this.txtAGCoRelease.Text = String.Format("{0}", parameter.List[parameter.Value]);
+                    this.txtAGCoRelease.TextChanging += txtAGCoRelease_TextChanging;
+                }
+            }
+        }
+
+        public void WriteMemory()
+        {
+            // Writes only to a real device, only with automatic writing on, and never while init
+            // is set. Loading values into the controls therefore does not send them straight back
+            // to the device.
+            if (!GlobalInfo.SimulationMode && GlobalInfo.AlwaysWrite && !init)
+            {
+                // Writes only the device on this form's ear side.
+                GlobalInfo.Write(earSide);
+            }
+        }
+
+        private void SetVisibleControls()
+        {
+            // For this ear, true means a four-channel device.
+            bool channel = false;
+            if (earSide == EarConstants.Left)
+            {
+                channel = GlobalInfo.IsLeft4Channel;
+            }
+            else
+            {
+                channel = GlobalInfo.IsRight4Channel;
+            }
+
+            // This only hides channels 5 to 8 and never shows them again. Calling it again after
+            // the channel count changes will not bring them back on the same form.
+            if (channel)
+            {
+                // Disabling as well as hiding keeps the channel 5 to 8 controls from taking focus
+                // or input while they are invisible.
+                this.btnCH5.Enabled = false;
+                this.btnCH5.Visible = false;
+                this.btnCH6.Enabled = false;
+                this.btnCH6.Visible = false;
+                this.btnCH7.Enabled = false;
+                this.btnCH7.Visible = false;
+                this.btnCH8.Enabled = false;
+                this.btnCH8.Visible = false;
+
+                this.txtAGCiFA5.Enabled = false;
+                this.txtAGCiFA5.Visible = false;
+                this.txtAGCiFA6.Enabled = false;
+                this.txtAGCiFA6.Visible = false;
+                this.txtAGCiFA7.Enabled = false;
+                this.txtAGCiFA7.Visible = false;
+                this.txtAGCiFA8.Enabled = false;
+                this.txtAGCiFA8.Visible = false;
+
+                this.txtAGCiSA5.Enabled = false;
+                this.txtAGCiSA5.Visible = false;
+                this.txtAGCiSA6.Enabled = false;
+                this.txtAGCiSA6.Visible = false;
+                this.txtAGCiSA7.Enabled = false;
+                this.txtAGCiSA7.Visible = false;
+                this.txtAGCiSA8.Enabled = false;
+                this.txtAGCiSA8.Visible = false;
+
+                this.txtAGCiFR5.Enabled = false;
+                this.txtAGCiFR5.Visible = false;
+                this.txtAGCiFR6.Enabled = false;
+                this.txtAGCiFR6.Visible = false;
+                this.txtAGCiFR7.Enabled = false;
+                this.txtAGCiFR7.Visible = false;
+                this.txtAGCiFR8.Enabled = false;
+                this.txtAGCiFR8.Visible = false;
+
+                this.txtAGCiSR5.Enabled = false;
+                this.txtAGCiSR5.Visible = false;
+                this.txtAGCiSR6.Enabled = false;
+                this.txtAGCiSR6.Visible = false;
+                this.txtAGCiSR7.Enabled = false;
+                this.txtAGCiSR7.Visible = false;
+                this.txtAGCiSR8.Enabled = false;
+                this.txtAGCiSR8.Visible = false;
+            }
+        }
+
+        protected override void OnShown(EventArgs e)
+        {
+            // Clearing the current row and column means no cell starts out current when the form
+            // opens. Only rows 0 and 1 have their cell selection cleared here.
+            gvAGCI.CurrentRow = null;
+            gvAGCI.CurrentColumn = null;
+            foreach (GridViewCellInfo cellInfo in gvAGCI.Rows[0].Cells)
+            {
+                cellInfo.IsSelected = false;
+            }
+
+            foreach (GridViewCellInfo cellInfo in gvAGCI.Rows[1].Cells)
+            {
+                cellInfo.IsSelected = false;
+            }
+
+            // The text box's background colour is saved in defColor when the form is first shown.
+            this.defColor = txtAGCoAttack.TextBoxElement.BackColor;
+            base.OnShown(e);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
     }
 }

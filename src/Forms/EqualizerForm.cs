@@ -271,6 +271,114 @@ namespace LansaLio.Forms
             }
         }
 
+        /// <summary>
+        /// Puts a slider's index into the band parameter named by the slider's Tag ("125 Hz" ...),
+        /// shows the band in dB, writes the memory and redraws the curves. Nothing happens while the
+        /// slider holds the index last loaded or set (lastIndex), so loading in Init writes nothing back.
+        /// </summary>
+        private void SetBand(Telerik.WinControls.UI.RadTrackBar trackBar, Telerik.WinControls.UI.RadLabel label, ref int lastIndex)
+        {
+            if (trackBar.Value == lastIndex)
+            {
+                return;
+            }
+            lastIndex = trackBar.Value;
+
+            for (int index = 0; index < GlobalInfo.Devices[earSide].Parameters[GlobalInfo.Devices[earSide].CurrentMemory].Count; index++)
+            {
+                Parameter par = GlobalInfo.Devices[earSide].Parameters[GlobalInfo.Devices[earSide].CurrentMemory][index];
+
+                if (par.Name.Equals(trackBar.Tag))
+                {
+                    par.Value = trackBar.Value;
+                    label.Text = String.Format("{0} dB", par.List[par.Value] + correctionValue);
+                }
+            }
+
+            WriteMemory();
+            acCon.RefreshGraphs();
+        }
+
+        private void tb125Hz_ValueChanged(object sender, EventArgs e)
+        {
+            SetBand(this.tb125Hz, this.lbl125HzValue, ref this.lastIndex125);
+        }
+
+        private void tb500Hz_ValueChanged(object sender, EventArgs e)
+        {
+            SetBand(this.tb500Hz, this.lbl500HzValue, ref this.lastIndex500);
+        }
+
+        private void tb1kHz_ValueChanged(object sender, EventArgs e)
+        {
+            SetBand(this.tb1kHz, this.lbl1kHzValue, ref this.lastIndex1000);
+        }
+
+        private void tb1_5kHz_ValueChanged(object sender, EventArgs e)
+        {
+            SetBand(this.tb1_5kHz, this.lbl1_5kHzValue, ref this.lastIndex1500);
+        }
+
+        private void tb2kHz_ValueChanged(object sender, EventArgs e)
+        {
+            SetBand(this.tb2kHz, this.lbl2kHzValue, ref this.lastIndex2000);
+        }
+
+        private void tb2_5kHz_ValueChanged(object sender, EventArgs e)
+        {
+            SetBand(this.tb2_5kHz, this.lbl2_5kHzValue, ref this.lastIndex2500);
+        }
+
+        private void tb3kHz_ValueChanged(object sender, EventArgs e)
+        {
+            SetBand(this.tb3kHz, this.lbl3kHzValue, ref this.lastIndex3000);
+        }
+
+        private void tb3_5kHz_ValueChanged(object sender, EventArgs e)
+        {
+            SetBand(this.tb3_5kHz, this.lbl3_5kHzValue, ref this.lastIndex3500);
+        }
+
+        private void tb4kHz_ValueChanged(object sender, EventArgs e)
+        {
+            SetBand(this.tb4kHz, this.lbl4kHzValue, ref this.lastIndex4000);
+        }
+
+        private void tb4_5kHz_ValueChanged(object sender, EventArgs e)
+        {
+            SetBand(this.tb4_5kHz, this.lbl4_5kHzValue, ref this.lastIndex4500);
+        }
+
+        private void tb5kHz_ValueChanged(object sender, EventArgs e)
+        {
+            SetBand(this.tb5kHz, this.lbl5kHzValue, ref this.lastIndex5000);
+        }
+
+        private void tb5_5kHz_ValueChanged(object sender, EventArgs e)
+        {
+            SetBand(this.tb5_5kHz, this.lbl5_5kHzValue, ref this.lastIndex5500);
+        }
+
+        private void tb6kHz_ValueChanged(object sender, EventArgs e)
+        {
+            SetBand(this.tb6kHz, this.lbl6kHzValue, ref this.lastIndex6000);
+        }
+
+        private void tb6_5kHz_ValueChanged(object sender, EventArgs e)
+        {
+            SetBand(this.tb6_5kHz, this.lbl6_5kHzValue, ref this.lastIndex6500);
+        }
+
+        private void tb7kHz_ValueChanged(object sender, EventArgs e)
+        {
+            SetBand(this.tb7kHz, this.lbl7kHzValue, ref this.lastIndex7000);
+        }
+
+        private void tb7_5kHz_ValueChanged(object sender, EventArgs e)
+        {
+            SetBand(this.tb7_5kHz, this.lbl7_5kHzValue, ref this.lastIndex7500);
+        }
+
         #region UI
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
+using Telerik.WinControls;
 using LansaLio.Helpers;
 using LansaLio.DataObjects;
 using System.Threading;

@@ -20,8 +20,8 @@ namespace LansaLio.Forms
         private string mode;
 
         /// <summary>
-        /// Set to "NEW_SESSION" or "NEW_2_SESSION" before the dialog closes. It stays null if
-        /// neither path ran.
+        /// Set to "NEW_SESSION", "NEW_2_SESSION" or "OPEN_SESSION" before the dialog closes. It
+        /// stays null if none of these paths ran.
         /// </summary>
         public string Form_Action
         {
@@ -29,7 +29,7 @@ namespace LansaLio.Forms
         }
 
         /// <summary>
-        /// Set only by SaveSession, to the customer's ID.
+        /// Set by SaveSession to the customer's ID and by OpenSession to the session's ID.
         /// </summary>
         public int Form_Action_ID
         {
@@ -505,6 +505,33 @@ namespace LansaLio.Forms
                         MultiDb.RollbackTransaction(transaction);
                     }
                 }    
+            }
+        }
+
+        /// <summary>
+        /// Hands the selected session to the caller: it becomes the current session of this
+        /// customer, and Form_Action "OPEN_SESSION" with the session's ID tells the caller to load
+        /// its device data.
+        /// </summary>
+        private void OpenSession()
+        {
+            if (this.gvSessions.SelectedRows.Count > 0 && this.gvSessions.CurrentRow != null)
+            {
+                Session session = (Session)this.gvSessions.CurrentRow.DataBoundItem;
+                this.form_Action = "OPEN_SESSION";
+                this.form_Action_ID = session.SessionID;
+
+                if (Helpers.GlobalInfo.CurrentPerson != null && Helpers.GlobalInfo.CurrentPerson.CustomerID != this.personsObject.CustomerID)
+                {
+                    Helpers.GlobalInfo.ClearFirstFitData();
+                }
+                Helpers.GlobalInfo.CurrentPerson = this.personsObject;
+                Helpers.GlobalInfo.CurrentSession = session;
+                this.DialogResult = DialogResult.Yes;
+            }
+            else
+            {
+                RadMessageBox.Show(Translation.Get("GRID_NOSESSIONSELECTED"));
             }
         }
 

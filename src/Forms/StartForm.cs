@@ -70,6 +70,33 @@ namespace LansaLio.Forms
         private RadButton btnAddAcoustician;
 
         #endregion
+        #region Constructor
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="StartForm"/> class.
+        /// </summary>
+        public StartForm()
+        {
+            // Added because of small resolution screens, as in the other forms.
+            this.AutoScaleMode = AutoScaleMode.None;
+            InitializeComponent();
+
+            // Die Programmer-Indizes sind die des Geräte-SDK: 0 = HI-PRO, 1 = NOAHlink.
+            programmerName = "HI-PRO";
+            programmerTitle = "HI-PRO";
+            programmerNoahLinkName = "NOAHlink";
+            programmerNoahLinkTitle = "NOAHlink";
+            programmerIndexNOAH = 1;
+
+            ddlProgrammer.Items.Add(new RadListDataItem(programmerTitle, programmerIndex));
+            ddlProgrammer.Items.Add(new RadListDataItem(programmerNoahLinkTitle, programmerIndexNOAH));
+            ddlProgrammer.SelectedIndex = 0;
+
+            this.BindAcousticians();
+            SetLastLogin();
+        }
+
+        #endregion
         #region Events
 
         #region Button events
@@ -80,6 +107,15 @@ namespace LansaLio.Forms
         /// <param name="sender">sender</param>
         /// <param name="e">argument</param>
         private void btnConnect_Click(object sender, EventArgs e)
+        {
+            this.ConnectToDevice();
+        }
+        /// <summary>
+        /// Called when [detect and connect clicked]
+        /// </summary>
+        /// <param name="sender">sender</param>
+        /// <param name="e">argument</param>
+        private void btnDetectAndConnect_Click(object sender, EventArgs e)
         {
             this.ConnectToDevice();
         }
@@ -354,6 +390,96 @@ namespace LansaLio.Forms
             }
 
         }
+        /// <summary>
+        /// Connect phase: without simulation the programmer is opened and the devices are searched
+        /// (StatusForm), their products come from the devices and their memories are read. In
+        /// simulation, or when no device was found, the products are chosen in ChooseDeviceForm.
+        /// The form closes with OK once at least one side has a product.
+        /// </summary>
+        private void ConnectToDevice()
+        {
+            // 1st time login: without any acoustician one is added first.
+            if (ddlAcoustician.Items.Count == 0)
+            {
+                this.AddAcoustician();
+            }
+            if (GlobalInfo.LoggedInAcoustician == null)
+            {
+                return;
+            }
+
+            // The logged in acoustician is preselected at the next start (SetLastLogin).
+            var config = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None);
+            config.AppSettings.Settings.Remove("LastLogin");
+            config.AppSettings.Settings.Add("LastLogin", GlobalInfo.LoggedInAcoustician.AcousticianID.ToString());
+            config.Save(System.Configuration.ConfigurationSaveMode.Modified);
+            System.Configuration.ConfigurationManager.RefreshSection("appSettings");
+
+            if (!simMode)
+            {
+                try
+                {
+                    // StatusForm opens the programmer, asks both ports for their chip, loads the
+                    // library and leaves simulation mode only if a device was found.
+                    using (StatusForm statusForm = new StatusForm(Convert.ToInt32(ddlProgrammer.SelectedItem.Value)))
+                    {
+                        statusForm.ShowDialog(this);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    RadMessageBox.Show(ex.Message, Translation.Get("TXT_ERROR"), MessageBoxButtons.OK, RadMessageIcon.Error);
+                    return;
+                }
+
+                // An empty port shows its message; the device on the other port stays connected.
+                this.CheckPluggedInDevices();
+            }
+            else
+            {
+                // The products come from the library in simulation mode as well.
+                GlobalInfo.SimulationMode = true;
+                GlobalInfo.InitLibrary();
+            }
+
+            if (!GlobalInfo.SimulationMode)
+            {
+                // Product per connected device, control memory, key check and ext parameters.
+                this.InitDevice();
+            }
+            else
+            {
+                using (ChooseDeviceForm chooseDeviceForm = new ChooseDeviceForm())
+                {
+                    if (chooseDeviceForm.ShowDialog(this) != DialogResult.OK)
+                    {
+                        return;
+                    }
+                }
+                GlobalInfo.InitNew();
+            }
+
+            // Memories, indicators and serial numbers are read from each connected device. The
+            // simulated memories are set by Program (SetFeModeDefaultsForSimMode).
+            if (!GlobalInfo.SimulationMode)
+            {
+                foreach (EarConstants side in new EarConstants[] { EarConstants.fLeft, EarConstants.fRight })
+                {
+                    if (GlobalInfo.Devices[side].Connected && GlobalInfo.Devices[side].G_Prod != null)
+                    {
+                        GlobalInfo.ReadAll(side);
+                        GlobalInfo.ReadAllEvokeIndicators(side);
+                        if (side == EarConstants.fLeft)
+                            GlobalInfo.SerialnumberLeft = GlobalInfo.ReadSerialnumber(side);
+                        else
+                            GlobalInfo.SerialnumberRight = GlobalInfo.ReadSerialnumber(side);
+                    }
+                }
+            }
+
+            this.DialogResult = DialogResult.OK;
+        }
+
         /// <summary>
         /// Opens the start1 form in modal
         /// </summary>

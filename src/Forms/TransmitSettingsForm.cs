@@ -22,6 +22,30 @@ namespace LansaLio.Forms
 
         #endregion
 
+        /// <summary>
+        /// Copies the program currentIDX of the ear side to another program. The current program
+        /// is shown alone, the other programs are the targets; each item is the program's name,
+        /// whose number ddlTransmitTo_SelectedIndexChanged reads back.
+        /// </summary>
+        public TransmitSettingsForm(ARK.EarConstants side, int currentIDX)
+        {
+            InitializeComponent();
+
+            this.side = side;
+            this.currentIDX = currentIDX;
+            is4ProgramVersion = side == ARK.EarConstants.fLeft ? Helpers.GlobalInfo.IsLeft4ProgramVersion : Helpers.GlobalInfo.IsRight4ProgramVersion;
+
+            for (int i = 0; i < (is4ProgramVersion ? 4 : 2); i++)
+            {
+                string name = Helpers.Translation.Get(Helpers.GlobalInfo.ProgramNames[i]);
+                if (i == currentIDX)
+                    ddlCurrentProgram.Items.Add(name);
+                else
+                    ddlTransmitTo.Items.Add(name);
+            }
+            ddlCurrentProgram.SelectedIndex = 0;
+        }
+
         #region events
 
         private void btnCancel_Click(object sender, EventArgs e)

@@ -44,7 +44,8 @@ namespace LansaLio.Helpers {
             /// <summary>
             /// controller initialized
             /// </summary>
-            INIT
+            INIT,
+            NOT_INIT
         }
 
         #region Member Variables
@@ -1415,7 +1416,7 @@ namespace LansaLio.Helpers {
         /// Which chip are we connected to?  Determine with program's help and set controller info
         /// </summary>
         /// <param name="earSide">The ear side which should be used.</param>
-        public static void WhichChip(EarConstants earSide) {
+        public static string WhichChip(EarConstants earSide) {
             ControllerInfo info = G_Prog.WhichChip(earSide, String.Empty);
 
             if (earSide == EarConstants.fLeft) {
@@ -1429,6 +1430,7 @@ namespace LansaLio.Helpers {
                 devices[earSide].Connected = true;
                 DeviceRightConnected = true;
             }
+            return info.Name;
         }
 
         /// <summary>
