@@ -34,13 +34,26 @@ namespace Microsoft.Reporting.WinForms
 								new SpacingBetweenLines { After = "0" }));
 							foreach (Cell cell in ordered)
 							{
-								paragraph.Append(new Run(new TabChar()));
+								if (cell.X > layout.LeftMargin)
+									paragraph.Append(new Run(new TabChar()));
 								if (cell.ImageFile != null)
+								{
 									paragraph.Append(new Run(Picture(main, cell, ++pictures)));
-								else
-									foreach (string line in cell.Text.Split('\n'))
-										paragraph.Append(new Run(new RunProperties(new FontSize { Val = ((int)(cell.FontSize * 2)).ToString() }, cell.Bold ? new Bold() : null),
-											new Text(line) { Space = DocumentFormat.OpenXml.SpaceProcessingModeValues.Preserve }, new Break()));
+									continue;
+								}
+								RunProperties properties = new RunProperties();
+								if (cell.Bold)
+									properties.Append(new Bold());
+								properties.Append(new FontSize { Val = ((int)(cell.FontSize * 2)).ToString() });
+								Run run = new Run(properties);
+								string[] lines = cell.Text.Split('\n');
+								for (int i = 0; i < lines.Length; i++)
+								{
+									if (i > 0)
+										run.Append(new Break());
+									run.Append(new Text(lines[i]) { Space = DocumentFormat.OpenXml.SpaceProcessingModeValues.Preserve });
+								}
+								paragraph.Append(run);
 							}
 							body.Append(paragraph);
 						}
@@ -48,7 +61,7 @@ namespace Microsoft.Reporting.WinForms
 					}
 					body.Append(new SectionProperties(
 						new PageSize { Width = (uint)(layout.PageWidth * 20), Height = (uint)(layout.PageHeight * 20) },
-						new PageMargin { Top = (int)(layout.TopMargin * 20), Bottom = 0, Left = (uint)(layout.LeftMargin * 20), Right = 0 }));
+						new PageMargin { Top = (int)(layout.TopMargin * 20), Bottom = (int)(layout.TopMargin * 20), Left = (uint)(layout.LeftMargin * 20), Right = (uint)(layout.LeftMargin * 20), Header = 0, Footer = 0, Gutter = 0 }));
 					main.Document = new Document(body);
 				}
 				return stream.ToArray();

@@ -353,17 +353,16 @@ namespace Telerik.WinControls.UI
     /// <summary>Track bar; its element raises ValueChanged together with the control.</summary>
     public class RadTrackBar : TrackBar
     {
+        public RadTrackBar()
+        {
+            ValueChanged += (sender, e) => TrackBarElement.OnValueChanged(this, e);
+        }
+
         public RootRadElement RootElement { get; } = new RootRadElement();
         public RadTrackBarElement TrackBarElement { get; } = new RadTrackBarElement();
         public Color SliderAreaColor1 { get; set; }
         public Color SliderAreaColor2 { get; set; }
         public Color TicksColor { get; set; }
-
-        protected override void OnValueChanged(EventArgs e)
-        {
-            base.OnValueChanged(e);
-            TrackBarElement.OnValueChanged(this, e);
-        }
     }
 
     public class RadTrackBarElement : RadElement

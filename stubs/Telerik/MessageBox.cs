@@ -20,7 +20,7 @@ namespace Telerik.WinControls
             OK = nameof(OK), Retry = nameof(Retry), Yes = nameof(Yes);
     }
 
-    /// <summary>English button texts of the message box.</summary>
+    /// <summary>Button texts of the message box; each id is its own English text.</summary>
     public class RadMessageLocalizationProvider
     {
         public virtual string GetLocalizedString(string id)
