@@ -3,8 +3,10 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build tests/LansaLio.Tests/LansaLio.Tests.csproj -c Debug -nologo -v q
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
-cmd=(env MONO_IOMAP=all mono "$runner" tests/LansaLio.Tests/bin/Debug/net48/LansaLio.Tests.dll -parallel none -noshadow "$@")
+out=tests/LansaLio.Tests/bin/Debug/net48
+# the runner is started from the test output, so that the program's folder (Application.StartupPath) holds its files
+cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/* "$out/"
+cmd=(env MONO_IOMAP=all mono "$out/xunit.console.exe" "$out/LansaLio.Tests.dll" -parallel none -noshadow "$@")
 log=$(mktemp)
 status=0
 if [ -n "${DISPLAY:-}" ]; then "${cmd[@]}" | tee "$log" || status=$?; else xvfb-run -a -s "-screen 0 1280x1024x24" "${cmd[@]}" | tee "$log" || status=$?; fi

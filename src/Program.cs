@@ -477,11 +477,14 @@ namespace LansaLio
                         #region Check Desktopscaling
                         try
                         {
-                            // Graphics.FromHwnd(IntPtr.Zero) gives the screen DC. The hdc is not
-                            // released here; it stays valid until the Graphics object is disposed.
+                            // Graphics.FromHwnd(IntPtr.Zero) gives the screen DC. The hdc is
+                            // released before the Graphics object is disposed, which fails (and
+                            // fails again in its finalizer) while the hdc is held.
                             using (Graphics screenGraphics = Graphics.FromHwnd(IntPtr.Zero))
                             {
                                 IntPtr hdc = screenGraphics.GetHdc();
+                                try
+                                {
                                 int ActualHorizRes = GetDeviceCaps(hdc, (int)DeviceCap.HORZRES);
                                 int ActualVertRes = GetDeviceCaps(hdc, (int)DeviceCap.VERTRES);
                                 int NativeHorizRes = GetDeviceCaps(hdc, (int)DeviceCap.DESKTOPHORZRES);
@@ -498,6 +501,11 @@ namespace LansaLio
                                     (DPIx != 96))
                                 {
                                     RadMessageBox.Show(Helpers.Translation.Get("DESKTOP_SCALING_ACTIVE"), Helpers.Translation.Get("TXT_INFORMATION"), MessageBoxButtons.OK, RadMessageIcon.Info);
+                                }
+                                }
+                                finally
+                                {
+                                    screenGraphics.ReleaseHdc(hdc);
                                 }
                             }
                         }

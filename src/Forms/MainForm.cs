@@ -139,22 +139,19 @@ namespace LansaLio.Forms
             {
                 if (f.ShowDialog(this) == DialogResult.Yes && f.Form_Action.Equals("OPEN_SESSION"))
                 {
-                    OpenSession(f.Form_Action_ID);
+                    LoadSession();
                 }
             }
             RefreshCustomer();
         }
 
         /// <summary>
-        /// Makes the stored session current and loads its programs into the ears with a product;
-        /// outside simulation they are written to the devices.
+        /// Loads the programs of the opened session (PersonForm made it current) into the ears
+        /// with a product; outside simulation they are written to the devices.
         /// </summary>
-        /// <param name="sessionID">The session ID.</param>
-        private void OpenSession(int sessionID)
+        private void LoadSession()
         {
-            Session session = Session.GetByID(sessionID);
-            GlobalInfo.CurrentSession = session;
-            GlobalInfo.CurrentPerson = Customer.GetByID(session.CustomerID);
+            Session session = GlobalInfo.CurrentSession;
 
             GlobalInfo.InitMode = true;
             foreach (AdjustControl ac in adjustControls.Values)
@@ -487,6 +484,7 @@ namespace LansaLio.Forms
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 600);
             this.Controls.Add(this.msMain);
+            this.AutoScroll = true;
             this.MainMenuStrip = this.msMain;
             this.Name = "MainForm";
             this.RootElement.ApplyShapeToControl = true;

@@ -458,6 +458,9 @@ namespace LansaLio.Forms
                 }
                 GlobalInfo.InitNew();
             }
+            // Program selection, transmit settings, settings and the report follow the memory count.
+            GlobalInfo.IsLeft4ProgramVersion = GlobalInfo.Devices[EarConstants.fLeft].MemoryCount == 4;
+            GlobalInfo.IsRight4ProgramVersion = GlobalInfo.Devices[EarConstants.fRight].MemoryCount == 4;
 
             // Memories, indicators and serial numbers are read from each connected device. The
             // simulated memories are set by Program (SetFeModeDefaultsForSimMode).

@@ -18,7 +18,8 @@ namespace Microsoft.Reporting.WinForms
 				using (Graphics graphics = Graphics.FromImage(bitmap))
 				{
 					graphics.Clear(Color.White);
-					graphics.PageUnit = GraphicsUnit.Point;
+					// One unit is one point.
+					graphics.ScaleTransform(Dpi / 72, Dpi / 72);
 					foreach (Cell cell in cells)
 					{
 						if (cell.ImageFile != null)
@@ -31,7 +32,7 @@ namespace Microsoft.Reporting.WinForms
 						}
 						else
 						{
-							using (Font font = new Font(FontResolver.Family, (float)cell.FontSize, cell.Bold ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Point))
+							using (Font font = new Font(FontResolver.Family, (float)cell.FontSize, cell.Bold ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Pixel))
 								graphics.DrawString(cell.Text, font, Brushes.Black, new RectangleF((float)cell.X, (float)cell.Y, (float)cell.Width, (float)cell.Height));
 						}
 					}

@@ -50,7 +50,7 @@ namespace Microsoft.Reporting.WinForms
 		{
 			XElement report;
 			using (Stream stream = File.OpenRead(reportPath))
-				report = XDocument.Load(stream).Root;
+				report = XDocument.Load(stream, LoadOptions.PreserveWhitespace).Root;
 			ns = report.Name.Namespace;
 			foreach (ReportDataSource source in dataSources)
 				data[source.Name] = (DataTable)source.Value;

@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Odbc;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ARK;
+using LansaLio.DataObjects;
+using LansaLio.Forms;
+using LansaLio.Helpers;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace LansaLio.Tests
+{
+    /// <summary>
+    /// The main report export (ExportMainReportForm) of a saved session, on a simulated product on both
+    /// ears and a fresh SQLite database, started through the form's OK handler.
+    /// </summary>
+    public class ReportTests : IDisposable
+    {
+        private static readonly string programDir = Path.GetDirectoryName(new Uri(typeof(GlobalInfo).Assembly.CodeBase).LocalPath);
+        private readonly string database = Path.Combine(Path.GetTempPath(), "LansaLio-" + Guid.NewGuid().ToString("N") + ".sqlite");
+        private readonly string exportDir = Path.Combine(Path.GetTempPath(), "LansaLio-" + Guid.NewGuid().ToString("N"));
+
+        public ReportTests()
+        {
+            GlobalInfo.DatabaseType = MultiDb.DatabaseType.DBIsam;
+            MultiDb.ConnectionString = MyDBISAMDb.ConnectionString = "Driver=SQLite3;Database=" + database + ";Timeout=5000";
+            using (OdbcConnection connection = new OdbcConnection(MultiDb.ConnectionString))
+            {
+                connection.Open();
+                foreach (string statement in File.ReadAllText(Path.Combine(programDir, "Database", "schema.sql")).Split(';'))
+                    if (statement.Trim().Length > 0)
+                        new OdbcCommand(statement, connection).ExecuteNonQuery();
+            }
+            Directory.CreateDirectory(exportDir);
+
+            // The audiogram draws the receiver's limits, from the config beside the program.
+            GlobalInfo.PathReceiverConfig = Path.Combine(programDir, "Config", "Receivers");
+            GlobalInfo.InitLibrary();
+            GlobalInfo.InitProduct(EarConstants.fLeft, 0);
+            GlobalInfo.InitProduct(EarConstants.fRight, 0);
+            GlobalInfo.LoggedInAcoustician = new Acoustician { CompanyName = "Hörstudio Linz", Lastname = "Berger", Firstname = "Anna" };
+        }
+
+        public void Dispose()
+        {
+            File.Delete(database);
+            Directory.Delete(exportDir, true);
+        }
+
+        /// <summary>The texts of a control and of all controls within it.</summary>
+        private static string AllText(Control control)
+        {
+            return control.Text + " " + string.Concat(control.Controls.Cast<Control>().Select(AllText));
+        }
+
+        private static string PdfText(string file)
+        {
+            using (PdfDocument document = PdfDocument.Open(file))
+                return string.Join(" ", document.GetPages().SelectMany(p => p.GetWords()).Select(w => w.Text));
+        }
+
+        [Fact]
+        public void ExportWritesTheLeftAndRightPdfAndRemovesTheDiagrams()
+        {
+            Customer customer = new Customer { LastName = "Musterfrau", FirstName = "Erika", Sex = false, BirthDate = new DateTime(1948, 3, 2), CustomerNumber = "K-7" };
+            Customer.Save(customer);
+            Audio.Save(new Audio { CustomerID = customer.CustomerID, DataLeftAC3 = "LL500=30\r\nLL1000=40\r\nLL2000=55\r\n", DataRightAC3 = "LL500=35\r\nLL1000=45\r\n" });
+            Session session = new Session { CustomerID = customer.CustomerID, SessionName = "Erstanpassung", Notes = "Versteht im Restaurant schlecht" };
+            Session.Save(session);
+
+            List<string> messages = new List<string>();
+            string[] diagrams = { "audioLeft.png", "logGraphLeft.png", "linearGraphLeft.png", "audioRight.png", "logGraphRight.png", "linearGraphRight.png" };
+            using (ExportMainReportForm form = new ExportMainReportForm(customer.CustomerID, session.SessionID))
+            using (Timer closer = new Timer { Interval = 200 })
+            {
+                // The user picks the export folder; the message boxes are answered with OK.
+                typeof(ExportMainReportForm).GetField("savePath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, exportDir);
+                closer.Tick += (sender, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        messages.Add(AllText(open));
+                        open.DialogResult = DialogResult.OK;
+                    }
+                };
+                form.Show();
+                closer.Start();
+                typeof(ExportMainReportForm).GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                closer.Stop();
+
+                Assert.Contains(Translation.Get("MSG_EXPORT_SUCCESSFUL"), Assert.Single(messages));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                foreach (string diagram in diagrams)
+                    Assert.True(File.Exists(Path.Combine(exportDir, diagram)), diagram);
+                form.Close();
+            }
+
+            foreach (string side in new[] { "Left", "Right" })
+            {
+                string text = PdfText(Path.Combine(exportDir, "MainReport" + side + ".pdf"));
+                Assert.Contains("Erika Musterfrau", text);
+                Assert.Contains("Versteht im Restaurant schlecht", text);
+                Assert.Contains("Hörstudio Linz", text);
+                Assert.Contains("LLGAIN1", text);
+            }
+            foreach (string diagram in diagrams)
+                Assert.False(File.Exists(Path.Combine(exportDir, diagram)), diagram);
+            Assert.Equal("Versteht im Restaurant schlecht", Session.GetByID(session.SessionID).Notes);
+        }
+    }
+}
