@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Odbc;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using ARK;
+using LansaLio.Controls;
+using LansaLio.DataObjects;
+using LansaLio.Forms;
+using LansaLio.Helpers;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace LansaLio.Tests
+{
+    /// <summary>
+    /// Every form and control of the program, built with its resources and shown once, on a simulated
+    /// product on both ears and fresh SQLite databases holding a customer with audiogram and session.
+    /// </summary>
+    public class FormsTests : IDisposable
+    {
+        private static readonly string programDir = Path.GetDirectoryName(new Uri(typeof(GlobalInfo).Assembly.CodeBase).LocalPath);
+        private readonly string database = Path.Combine(Path.GetTempPath(), "LansaLio-" + Guid.NewGuid().ToString("N") + ".sqlite");
+        private readonly string importDatabase = Path.Combine(Path.GetTempPath(), "LansaLio-" + Guid.NewGuid().ToString("N") + ".sqlite");
+
+        public FormsTests()
+        {
+            GlobalInfo.DatabaseType = MultiDb.DatabaseType.DBIsam;
+            MultiDb.ConnectionString = MyDBISAMDb.ConnectionString = CreateDatabase(database, "schema.sql");
+            MyDBISAMDb_Import.ConnectionString = CreateDatabase(importDatabase, "schema_import.sql");
+            if (FeModes.FeModesFromConfig.Count == 0)
+            {
+                Assert.True(FeModes.ConfigFilesExisting(Path.Combine(programDir, "Config", "FeModes")));
+                FeModes.ReadXmlValues();
+            }
+            GlobalInfo.PathReceiverConfig = Path.Combine(programDir, "Config", "Receivers");
+            GlobalInfo.InitLibrary();
+            foreach (EarConstants side in new[] { EarConstants.fLeft, EarConstants.fRight })
+            {
+                GlobalInfo.InitProduct(side, 0);
+                GlobalInfo.ReadExtParams(side);
+                GlobalInfo.Devices[side].CurrentMemory = 0;
+            }
+            GlobalInfo.LoggedInAcoustician = new Acoustician { CompanyName = "Hörstudio Linz", Lastname = "Berger", Firstname = "Anna" };
+            GlobalInfo.MainF = new RadForm();
+        }
+
+        public void Dispose()
+        {
+            GlobalInfo.MainF.Dispose();
+            File.Delete(database);
+            File.Delete(importDatabase);
+        }
+
+        /// <summary>A new database file from a schema file beside the program, and its ODBC connection string.</summary>
+        private static string CreateDatabase(string file, string schemaFile)
+        {
+            string connectionString = "Driver=SQLite3;Database=" + file + ";Timeout=5000";
+            using (OdbcConnection connection = new OdbcConnection(connectionString))
+            {
+                connection.Open();
+                foreach (string statement in File.ReadAllText(Path.Combine(programDir, "Database", schemaFile)).Split(';'))
+                    if (statement.Trim().Length > 0)
+                        new OdbcCommand(statement, connection).ExecuteNonQuery();
+            }
+            return connectionString;
+        }
+
+        [Fact]
+        public void EveryFormAndControlIsBuiltAndShown()
+        {
+            const EarConstants L = EarConstants.fLeft;
+            Customer customer = new Customer { LastName = "Musterfrau", FirstName = "Erika", Sex = false, BirthDate = new DateTime(1948, 3, 2), CustomerNumber = "K-7" };
+            Customer.Save(customer);
+            Audio.Save(new Audio { CustomerID = customer.CustomerID, DataLeftAC3 = "LL500=30\r\nLL1000=40\r\n", DataRightAC3 = "LL500=35\r\n" });
+            Session session = new Session { CustomerID = customer.CustomerID, SessionName = "Erstanpassung", Notes = "Notiz" };
+            Session.Save(session);
+            GlobalInfo.CurrentPerson = customer;
+            GlobalInfo.CurrentSession = session;
+
+            var builders = new Dictionary<Type, Func<Control>>
+            {
+                { typeof(AdjustControl), () => new AdjustControl(L) },
+                { typeof(AudiogramControl), () => new AudiogramControl(Audio.GetByCustomerID(customer.CustomerID), "left") },
+                { typeof(GraphControl), () => new GraphControl(L) },
+                { typeof(GraphGainControl), () => new GraphGainControl(L) },
+                { typeof(LinearGraphControl), () => new LinearGraphControl(L) },
+                { typeof(LinearGraphGainControl), () => new LinearGraphGainControl(L) },
+                { typeof(AboutForm), () => new AboutForm() },
+                { typeof(AcousticianForm), () => new AcousticianForm() },
+                { typeof(AcousticiansForm), () => new AcousticiansForm() },
+                { typeof(AudiogramForm), () => new AudiogramForm(customer.CustomerID) },
+                { typeof(ChangeThemeForm), () => new ChangeThemeForm() },
+                { typeof(ChooseDeviceForm), () => new ChooseDeviceForm() },
+                { typeof(ChooseLanguageForm), () => new ChooseLanguageForm() },
+                { typeof(DynamicsForm), () => new DynamicsForm(L) },
+                { typeof(EqualizerForm), () => new EqualizerForm(L, new AdjustControl(L)) },
+                { typeof(ExportMainReportForm), () => new ExportMainReportForm(customer.CustomerID, session.SessionID) },
+                { typeof(FirstFitForm), () => new FirstFitForm(L, new AdjustControl(L)) },
+                { typeof(FittingAssistantForm), () => new FittingAssistantForm(L, new AdjustControl(L)) },
+                { typeof(GraphForm), () => new GraphForm() },
+                { typeof(ImportNOAHDataForm), () => new ImportNOAHDataForm(new List<Customer> { customer }, new Customer { LastName = "Musterfrau", FirstName = "Erika", BirthDate = new DateTime(1948, 3, 2) }, new XmlDocument()) },
+                { typeof(ImportSOLVIZADataForm), () => new ImportSOLVIZADataForm() },
+                { typeof(MainForm), () => new MainForm() },
+                { typeof(MessageForm), () => new MessageForm("Text", "Caption", "Yes", "No", 0, 0) },
+                { typeof(PersonForm), () => new PersonForm(customer.CustomerID, "OPEN") },
+                { typeof(PersonsForm), () => new PersonsForm("OPEN") },
+                { typeof(RTSForm), () => new RTSForm() },
+                { typeof(SessionNameForm), () => new SessionNameForm() },
+                { typeof(SettingsForm), () => new SettingsForm(L) },
+                { typeof(ShowWaitingBox), () => new ShowWaitingBox("Title", "Text") },
+                { typeof(SplashForm), () => new SplashForm(true) },
+                { typeof(SQLConfigForm), () => new SQLConfigForm() },
+                { typeof(StartForm), () => new StartForm() },
+                { typeof(StatusForm), () => new StatusForm(0) },
+                { typeof(TinnitusForm), () => new TinnitusForm(L) },
+                { typeof(TransmitSettingsForm), () => new TransmitSettingsForm(L, 0) },
+            };
+            // A form or control added to the program has to be added here too.
+            var all = typeof(GlobalInfo).Assembly.GetTypes().Where(t => typeof(Control).IsAssignableFrom(t) && !t.IsAbstract);
+            Assert.Empty(all.Except(builders.Keys).Select(t => t.Name));
+
+            var failures = new List<string>();
+            Form shown = null;
+            using (Timer closer = new Timer { Interval = 200 })
+            {
+                // Message boxes and dialogs a form opens by itself are answered with Cancel.
+                closer.Tick += (sender, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f != shown).ToList())
+                        open.DialogResult = DialogResult.Cancel;
+                };
+                closer.Start();
+                foreach (var builder in builders)
+                {
+                    try
+                    {
+                        Control control = builder.Value();
+                        shown = control as Form ?? new Form { ClientSize = control.Size, Controls = { control } };
+                        shown.Show();
+                        Application.DoEvents();
+                        shown.Close();
+                        shown.Dispose();
+                    }
+                    catch (Exception ex)
+                    {
+                        failures.Add(builder.Key.Name + ": " + ex);
+                    }
+                }
+            }
+            Assert.Empty(failures);
+        }
+    }
+}
