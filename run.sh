@@ -9,4 +9,4 @@ out=src/bin/Debug/net48
 # The database file named by DBPath in the program's config ({$StartupPath}/DB/lansalio.sqlite).
 scripts/create-db.sh "$out/DB/lansalio.sqlite"
 cmd=(env MONO_IOMAP=all mono "$out/LansaLio.exe" "$@")
-if [ -n "${DISPLAY:-}" ]; then exec "${cmd[@]}"; else exec xvfb-run -a -s "-screen 0 1280x1024x24" "${cmd[@]}"; fi
+if [ -n "${DISPLAY:-}" ]; then exec "${cmd[@]}"; else exec xvfb-run -a -s "-screen 0 1600x1200x24" "${cmd[@]}"; fi

@@ -14,6 +14,12 @@ namespace Telerik.WinControls.UI
         public RadFormElement FormElement { get; } = new RadFormElement();
         public string ThemeName { get; set; }
 
+        public RadForm()
+        {
+            // Mono only takes a transparent BackColor (SplashForm) from a form that allows it
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public bool ShowTaskbarIcon
         {
             get { return ShowInTaskbar; }
