@@ -58,7 +58,6 @@ namespace LansaLio.Forms
         /// </summary>
         public void Init()
         {
-            GlobalInfo.InitMode = true;
             GlobalInfo.CurrentSession = new Session();
 
             int x = 0;
