@@ -139,6 +139,7 @@ namespace LansaLio.Tests
     {
         private readonly HashSet<Form> handled = new HashSet<Form>();
         private readonly StartResult result = new StartResult();
+        private readonly DateTime started = DateTime.Now;
         private bool simulation;
         private int program;
 
@@ -164,6 +165,9 @@ namespace LansaLio.Tests
 
         private void Answer()
         {
+            // A start that hangs (an unexpected dialog) ends after a minute, with MainFormShown false.
+            if ((DateTime.Now - started).TotalSeconds > 60)
+                Application.Exit();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
             {
                 if (!form.Visible || !handled.Add(form))
