@@ -1,6 +1,5 @@
 using System;
 using System.Configuration;
-using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Resources;
@@ -93,18 +92,18 @@ namespace LansaLio.Tests
         }
 
         [Fact]
-        public void ImagesTheFormsNameAreThere()
+        public void FeModesAndSoundIndicatorsAreReadAsAtTheStart()
         {
-            Type resource = program.GetType("LansaLio.Resource");
-            int images = 0;
-            foreach (PropertyInfo property in resource.GetProperties(BindingFlags.Static | BindingFlags.NonPublic))
-            {
-                if (property.PropertyType != typeof(Bitmap))
-                    continue;
-                Assert.True(((Bitmap)property.GetValue(null)).Width > 0, property.Name);
-                images++;
-            }
-            Assert.Equal(23, images);
+            Assert.True(FeModes.ConfigFilesExisting(ConfigPath("FeModesConfigPath")));
+            FeModes.ReadXmlValues();
+            Amplitude.ConfigFilesExisting(ConfigPath("FeModesConfigPath"));
+            Amplitude.ReadXmlValues();
+
+            // each product has a default FE mode for each of the four programs (SetFeModeDefaultsForSimMode)
+            foreach (string product in new[] { "DEMO_AID_4", "DEMO_AID_8" })
+                for (int program = 0; program < 4; program++)
+                    Assert.True(FeModes.GetDefaultByProductName(product, program).IsDefault, product + " " + program);
+            Assert.NotEmpty(Amplitude.Amplitudes);
         }
     }
 }
