@@ -165,11 +165,11 @@ namespace LansaLio.Tests
 
         private void Answer()
         {
-            // A start that hangs (an unexpected dialog) ends after a minute, with MainFormShown false.
-            if ((DateTime.Now - started).TotalSeconds > 60)
-                Application.Exit();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
             {
+                // A start that hangs (an unexpected dialog) is ended after a minute by closing its windows.
+                if ((DateTime.Now - started).TotalSeconds > 60)
+                    form.Close();
                 if (!form.Visible || !handled.Add(form))
                     continue;
 
