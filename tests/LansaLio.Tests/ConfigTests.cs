@@ -94,6 +94,8 @@ namespace LansaLio.Tests
         [Fact]
         public void FeModesAndSoundIndicatorsAreReadAsAtTheStart()
         {
+            FeModes.FeModesFromConfig.Clear();
+            Amplitude.Amplitudes.Clear();
             Assert.True(FeModes.ConfigFilesExisting(ConfigPath("FeModesConfigPath")));
             FeModes.ReadXmlValues();
             Amplitude.ConfigFilesExisting(ConfigPath("FeModesConfigPath"));
