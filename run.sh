@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Builds the program, creates its SQLite database from the schema where it is missing, and starts it under Mono
 # (MONO_IOMAP=all because the code builds paths with backslashes; under xvfb-run where there is no display).
-# Arguments are passed to the program (e.g. "./run.sh x contactStarEvo1" for the second variant).
+# Arguments are passed to the program; they do not choose the variant, which is the App setting (see README).
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build src/LansaLio.csproj -nologo -v q

@@ -15,9 +15,11 @@ namespace LansaLio.Forms
         public ShowWaitingBox(string title, string text)
         {
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            // The title comes first: without a control box the caption exists only with a title,
+            // and the client size is set in InitializeComponent.
+            this.Text = title;
             InitializeComponent();
 
-            this.Text = title;
             this.lblText.Text = text;
         }
 

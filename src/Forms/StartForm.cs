@@ -91,6 +91,7 @@ namespace LansaLio.Forms
             ddlProgrammer.Items.Add(new RadListDataItem(programmerTitle, programmerIndex));
             ddlProgrammer.Items.Add(new RadListDataItem(programmerNoahLinkTitle, programmerIndexNOAH));
             ddlProgrammer.SelectedIndex = 0;
+            ddLanguage.SelectedIndex = selectedIndex;
 
             this.BindAcousticians();
             SetLastLogin();
