@@ -8,8 +8,16 @@ out=tests/LansaLio.Tests/bin/Debug/net48
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/* "$out/"
 cmd=(env MONO_IOMAP=all mono "$out/xunit.console.exe" "$out/LansaLio.Tests.dll" -parallel none -noshadow "$@")
 log=$(mktemp)
-status=0
-if [ -n "${DISPLAY:-}" ]; then "${cmd[@]}" | tee "$log" || status=$?; else xvfb-run -a -s "-screen 0 1280x1024x24" "${cmd[@]}" | tee "$log" || status=$?; fi
+run() {
+  status=0
+  if [ -n "${DISPLAY:-}" ]; then "${cmd[@]}" | tee "$log" || status=$?; else xvfb-run -a -s "-screen 0 1280x1024x24" "${cmd[@]}" | tee "$log" || status=$?; fi
+}
+run
+# Mono itself now and then dies in a run (a signal, no summary): that run is repeated once; failed tests are not
+if [ "$status" -ge 128 ] && ! grep -q "TEST EXECUTION SUMMARY" "$log"; then
+  echo "The Mono runtime ended the test run (exit $status); running the tests once more."
+  run
+fi
 # plain closing line: "N passed, N failed"
 sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$log" | tail -1 |
   { read -r total errors failed skipped && echo "$((total - failed - skipped)) passed, $((failed + errors)) failed, $skipped skipped"; } || true

@@ -1081,6 +1081,9 @@ namespace LansaLio.Controls
             {
                 try
                 {
+                    // The product takes the current program's values, which the controls and forms change.
+                    GlobalInfo.SyncParameters(this.earSide, GlobalInfo.Devices[earSide].CurrentMemory, true);
+
                     // With refreshBoth, data for both ears is prepared and all four graphs of this
                     // control are redrawn, visible or not. Otherwise only this ear is prepared and
                     // only the visible pair is redrawn.

@@ -141,7 +141,8 @@ namespace LansaLio.Controls
 
         /// <summary>
         /// Samples the output at 50, 65 and 80 dB input, loads the target curves of the current
-        /// memory and draws everything into a new bitmap.
+        /// memory and draws everything into a new bitmap. While a first-fit target of the current
+        /// memory is not yet corrected (CurvesCorrected), its gains are first moved towards it.
         /// </summary>
         public void RefreshGraph()
         {
@@ -154,6 +155,16 @@ namespace LansaLio.Controls
             CalculateSpaces();
             CalculateDetailedPosiotions();
             CalculateChannelSplitAndPoints();
+
+            int memory = GlobalInfo.Devices[earSide].CurrentMemory;
+            if (GlobalInfo.Devices[earSide].HV[memory].Draw && !GlobalInfo.Devices[earSide].HV[memory].CurvesCorrected)
+            {
+                CorrectGains(GlobalInfo.Devices[earSide].HV[memory].HVValues, GlobalInfo.Devices[earSide].HV[memory].HVValues);
+            }
+            else if (GlobalInfo.Devices[earSide].NAL[memory].Draw && !GlobalInfo.Devices[earSide].NAL[memory].CurvesCorrected)
+            {
+                CorrectGains(GlobalInfo.Devices[earSide].NAL[memory].NALValuesG50, GlobalInfo.Devices[earSide].NAL[memory].NALValuesG80);
+            }
 
             g50Values.Clear();
             g65Values.Clear();
@@ -196,6 +207,62 @@ namespace LansaLio.Controls
             DrawGrid();
             DrawGraphs();
             DrawChannelSplitAndPoints();
+        }
+
+        /// <summary>
+        /// Moves the G50 (LLGAIN) and G80 (HLGAIN) gain of each channel by the distance of the
+        /// target gain from the gain shown at the channel's middle, within the gain's list and with
+        /// G80 at most G50. The product takes the values, so the next refresh starts from them.
+        /// </summary>
+        private void CorrectGains(List<Point> targetG50, List<Point> targetG80)
+        {
+            List<Parameter> parameters = GlobalInfo.Devices[earSide].Parameters[GlobalInfo.Devices[earSide].CurrentMemory];
+            int channels = (earSide == EarConstants.Left ? GlobalInfo.IsLeft4Channel : GlobalInfo.IsRight4Channel) ? 4 : 8;
+            for (int channel = 1; channel <= channels; channel++)
+            {
+                double low = channel == 1 ? startFrequency : GetChannelFrequency("CF" + (channel - 1));
+                double high = channel == channels ? 10000 : GetChannelFrequency("CF" + channel);
+                double frequency = Math.Sqrt(low * high);
+                Parameter g50 = parameters.Find(p => p.Name.Equals("LLGAIN" + channel));
+                Parameter g80 = parameters.Find(p => p.Name.Equals("HLGAIN" + channel));
+                SetGain(g50, g50.List[g50.Value] + TargetGain(targetG50, frequency) - (ChartYFromChartX(frequency, 50) - 50), g50.Max);
+                SetGain(g80, g80.List[g80.Value] + TargetGain(targetG80, frequency) - (ChartYFromChartX(frequency, 80) - 80), g50.Value);
+            }
+
+            GlobalInfo.SyncParameters(earSide, GlobalInfo.Devices[earSide].CurrentMemory, true);
+            (earSide == EarConstants.Left ? GlobalInfo.Graph2Left : GlobalInfo.Graph2Right).Prepare();
+        }
+
+        /// <summary>
+        /// The target gain at the frequency, on a log scale between the known points (999 = none)
+        /// and the first or last known one outside them.
+        /// </summary>
+        private static double TargetGain(List<Point> target, double frequency)
+        {
+            List<Point> known = target.Where(p => p.Y != 999).OrderBy(p => p.X).ToList();
+            int i = known.FindIndex(p => p.X >= frequency);
+            if (i <= 0)
+            {
+                return known[i == 0 ? 0 : known.Count - 1].Y;
+            }
+            double share = Math.Log(frequency / known[i - 1].X) / Math.Log((double)known[i].X / known[i - 1].X);
+            return known[i - 1].Y + share * (known[i].Y - known[i - 1].Y);
+        }
+
+        /// <summary>
+        /// Sets the gain to the list entry nearest to the value, up to the index maxIndex.
+        /// </summary>
+        private static void SetGain(Parameter gain, double value, int maxIndex)
+        {
+            int best = gain.Min;
+            for (int i = gain.Min; i <= maxIndex; i++)
+            {
+                if (Math.Abs(gain.List[i] - value) < Math.Abs(gain.List[best] - value))
+                {
+                    best = i;
+                }
+            }
+            gain.Value = best;
         }
 
         /// <summary>

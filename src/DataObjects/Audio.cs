@@ -879,7 +879,7 @@ namespace LansaLio.DataObjects
             // Line breaks are turned into ';' so that both separators give one entry each. Empty
             // entries, such as those from ";;" or a trailing break, are removed by the split.
             StringBuilder datastring = new StringBuilder(values);
-            datastring.Replace("\r\n", ";");
+            datastring.Replace("\r\n", ";").Replace("\n", ";");
             string ns = datastring.ToString();
             string[] data = ns.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
 

@@ -1294,10 +1294,10 @@ namespace LansaLio.DataObjects {
         public static void SetParametersFromString(EarConstants earSide, string values)
         {
             StringBuilder sb = new StringBuilder(values);
-            // Windows line breaks are turned into '|' so the text can be split on one character. A
-            // parameter name or value that contains '|' would therefore be cut into separate
-            // lines.
-            sb.Replace("\r\n", "|");
+            // Windows line breaks (and the bare '\n' that AppendLine writes under Mono) are turned
+            // into '|' so the text can be split on one character. A parameter name or value that
+            // contains '|' would therefore be cut into separate lines.
+            sb.Replace("\r\n", "|").Replace("\n", "|");
             string s = sb.ToString();
             
             // Each nonempty line is then parsed as "group;name;value". A line without a semicolon

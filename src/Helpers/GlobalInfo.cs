@@ -1140,9 +1140,8 @@ namespace LansaLio.Helpers {
             formatInfoUs.NumberGroupSeparator = ",";
 
             StringBuilder loadData = new StringBuilder(data);
-            // Only CRLF line breaks are split. Text with bare LF stays as one line and fails on
-            // parsing.
-            loadData.Replace("\r\n", "|");
+            // CRLF line breaks and the bare LF that AppendLine writes under Mono are split.
+            loadData.Replace("\r\n", "|").Replace("\n", "|");
             string saveData = loadData.ToString();
 
             string[] dataSet = saveData.Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
@@ -1681,6 +1680,8 @@ namespace LansaLio.Helpers {
             if (!initMode) {
                 try {
                     short memIndex = (short)devices[side].CurrentMemory;
+                    // The product takes the current program's values, which the controls and forms change.
+                    SyncParameters(side, memIndex, true);
                     // If the current memory has not been read yet, the control memory is used as
                     // the base to write from.
                     Memory mem = (devices[side].Memories[devices[side].CurrentMemory] == null ? (Memory)devices[side].ControlMemory : devices[side].Memories[devices[side].CurrentMemory].Copy(true));

@@ -1,5 +1,7 @@
 // Stand-in for Microsoft's report viewer: its PDF rendering, done with PDFsharp.
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using PdfSharp.Drawing;
 using PdfSharp.Drawing.Layout;
 using PdfSharp.Fonts;
@@ -20,7 +22,7 @@ namespace Microsoft.Reporting.WinForms
 			{
 				foreach (var cells in layout.Pages)
 				{
-					PdfPage page = document.AddPage();
+					PdfPage page = AddPage(document);
 					page.Width = XUnit.FromPoint(layout.PageWidth);
 					page.Height = XUnit.FromPoint(layout.PageHeight);
 					using (XGraphics graphics = XGraphics.FromPdfPage(page))
@@ -49,6 +51,24 @@ namespace Microsoft.Reporting.WinForms
 					document.Save(stream, false);
 					return stream.ToArray();
 				}
+			}
+		}
+
+		/// <summary>
+		/// PDFsharp asks RegionInfo.CurrentRegion for a new page's default size, which Mono cannot give for a
+		/// neutral culture such as the program's "en": the page is added under the specific culture of it.
+		/// </summary>
+		private static PdfPage AddPage(PdfDocument document)
+		{
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = CultureInfo.CreateSpecificCulture(culture.Name);
+			try
+			{
+				return document.AddPage();
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
 			}
 		}
 	}

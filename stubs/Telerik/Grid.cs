@@ -96,7 +96,7 @@ namespace Telerik.WinControls.UI
     /// </summary>
     public class RadGridView : Control, ISupportInitialize
     {
-        internal readonly DataGridView View = new DataGridView();
+        internal readonly ModelView View = new ModelView();
         private readonly GridViewTableHeaderRowInfo headerRow;
         private GridViewRowInfo currentRow;
         private GridViewColumn currentColumn;
@@ -108,6 +108,7 @@ namespace Telerik.WinControls.UI
             MasterTemplate = new GridViewTemplate(this);
             headerRow = new GridViewTableHeaderRowInfo(MasterTemplate);
             TableElement = new GridTableElement(View);
+            View.Rebound = ShowSelection;
             View.Dock = DockStyle.Fill;
             View.VirtualMode = true;
             View.AllowUserToAddRows = false;
@@ -273,7 +274,8 @@ namespace Telerik.WinControls.UI
             foreach (GridViewDataColumn column in Columns.Where(c => c.IsVisible))
             {
                 bool image = column.DataType != null && typeof(Image).IsAssignableFrom(column.DataType);
-                DataGridViewColumn shown = image ? new DataGridViewImageColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                // A bool field is shown as a check box (Telerik generates a check box column for it).
+                DataGridViewColumn shown = image ? new DataGridViewImageColumn() : column.DataType == typeof(bool) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 shown.HeaderText = column.HeaderText;
                 shown.Tag = column;
                 shown.SortMode = DataGridViewColumnSortMode.NotSortable;
@@ -317,10 +319,10 @@ namespace Telerik.WinControls.UI
             View.Invalidate();
         }
 
-        /// <summary>Takes over the current cell and the selection the user made in the view.</summary>
+        /// <summary>Takes over the current cell and the selection the user made in the view (by keys or a click).</summary>
         private void TakeSelection()
         {
-            if (syncing || !View.Focused || View.RowCount != Rows.Count)
+            if (syncing || !(View.Focused || View.Pressed) || View.RowCount != Rows.Count)
                 return;
             DataGridViewCell current = View.CurrentCell;
             currentRow = current != null ? Rows[current.RowIndex] : null;
@@ -340,6 +342,42 @@ namespace Telerik.WinControls.UI
 
         void ISupportInitialize.EndInit()
         {
+        }
+
+        /// <summary>
+        /// The view selects its first row by itself when its handle or binding context is created; the
+        /// model's selection is shown again after that. A click is the user's selection even where Mono
+        /// gives the view no focus (in a dialog that got active again after a dialog of its own closed).
+        /// </summary>
+        internal class ModelView : DataGridView
+        {
+            internal Action Rebound;
+            internal bool Pressed;
+
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                Pressed = true;
+                try
+                {
+                    base.OnMouseDown(e);
+                }
+                finally
+                {
+                    Pressed = false;
+                }
+            }
+
+            protected override void OnHandleCreated(EventArgs e)
+            {
+                base.OnHandleCreated(e);
+                Rebound();
+            }
+
+            protected override void OnBindingContextChanged(EventArgs e)
+            {
+                base.OnBindingContextChanged(e);
+                Rebound();
+            }
         }
     }
 

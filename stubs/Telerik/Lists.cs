@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI.Data;
@@ -198,6 +199,8 @@ namespace Telerik.WinControls.UI
     /// </summary>
     public class RadMultiColumnComboBox : ComboBox, ISupportInitialize
     {
+        private string shownText;
+
         public RadMultiColumnComboBox()
         {
             MultiColumnComboBoxElement = RootElement.SetChild(0, new RadMultiColumnComboBoxElement(this));
@@ -232,6 +235,9 @@ namespace Telerik.WinControls.UI
                 EditorControl.DataSource = value;
                 base.DataSource = value;
                 DataBindingComplete?.Invoke(this, new GridViewBindingCompleteEventArgs());
+                // Without a DisplayMember an entry shows the first visible text column of its row (set on binding).
+                if (string.IsNullOrEmpty(DisplayMember))
+                    DisplayMember = EditorControl.Columns.Where(c => c.IsVisible && !typeof(Image).IsAssignableFrom(c.DataType)).Select(c => c.FieldName).FirstOrDefault() ?? "";
             }
         }
 
@@ -261,6 +267,12 @@ namespace Telerik.WinControls.UI
         {
             EditorControl.CurrentRow = RowAt(SelectedIndex);
             base.OnSelectedIndexChanged(e);
+            // The new entry's text is reported too, which Mono's drop-down list leaves out.
+            if (Text != shownText)
+            {
+                shownText = Text;
+                OnTextChanged(EventArgs.Empty);
+            }
         }
 
         protected override void Dispose(bool disposing)
