@@ -108,6 +108,16 @@ namespace LansaLio.Tests
         }
 
         [Fact]
+        public void SessionParametersAreReadBackAsWritten()
+        {
+            SetValue(0, "HLGAIN1", 18);
+            string values = Session.GetParametersString(Side);
+            SetValue(0, "HLGAIN1", 15);
+            Session.SetParametersFromString(Side, values);
+            Assert.Equal(18, Value(0, "HLGAIN1"));
+        }
+
+        [Fact]
         public void TransmittingProgram1ToProgram2CopiesItsParameters()
         {
             SetValue(0, "HLGAIN1", 30);

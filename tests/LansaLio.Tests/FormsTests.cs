@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Odbc;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using ARK;
@@ -151,6 +153,30 @@ namespace LansaLio.Tests
                 }
             }
             Assert.Empty(failures);
+        }
+
+        [Fact]
+        public void SessionGridShowsNoSelectionUntilTheUserClicksASession()
+        {
+            Customer customer = new Customer { LastName = "Musterfrau", FirstName = "Erika" };
+            Customer.Save(customer);
+            foreach (string name in new[] { "Erstanpassung", "Kontrolle" })
+                Session.Save(new Session { CustomerID = customer.CustomerID, SessionName = name });
+            using (PersonForm form = new PersonForm(customer.CustomerID, "OPEN"))
+            {
+                form.Show();
+                RadGridView grid = (RadGridView)typeof(PersonForm).GetField("gvSessions", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DataGridView view = (DataGridView)grid.Controls[0];
+                Assert.Empty(view.SelectedRows);
+
+                // A click on the second session, which the view takes without having the focus.
+                Rectangle cell = view.GetCellDisplayRectangle(0, 1, false);
+                MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0);
+                foreach (string handler in new[] { "OnMouseDown", "OnMouseUp" })
+                    typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { click });
+                Assert.Equal("Kontrolle", ((Session)Assert.Single(grid.SelectedRows).DataBoundItem).SessionName);
+                Assert.Same(grid.SelectedRows[0], grid.CurrentRow);
+            }
         }
     }
 }

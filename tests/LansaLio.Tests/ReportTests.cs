@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Odbc;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -23,6 +24,7 @@ namespace LansaLio.Tests
         private static readonly string programDir = Path.GetDirectoryName(new Uri(typeof(GlobalInfo).Assembly.CodeBase).LocalPath);
         private readonly string database = Path.Combine(Path.GetTempPath(), "LansaLio-" + Guid.NewGuid().ToString("N") + ".sqlite");
         private readonly string exportDir = Path.Combine(Path.GetTempPath(), "LansaLio-" + Guid.NewGuid().ToString("N"));
+        private readonly CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
 
         public ReportTests()
         {
@@ -43,10 +45,13 @@ namespace LansaLio.Tests
             GlobalInfo.InitProduct(EarConstants.fLeft, 0);
             GlobalInfo.InitProduct(EarConstants.fRight, 0);
             GlobalInfo.LoggedInAcoustician = new Acoustician { CompanyName = "Hörstudio Linz", Lastname = "Berger", Firstname = "Anna" };
+            // The program runs in the neutral culture of its language setting (Program.cs), e.g. "en".
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("en");
         }
 
         public void Dispose()
         {
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
             File.Delete(database);
             Directory.Delete(exportDir, true);
         }
