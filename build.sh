@@ -13,11 +13,14 @@ run() {
   if [ -n "${DISPLAY:-}" ]; then "${cmd[@]}" | tee "$log" || status=$?; else xvfb-run -a -s "-screen 0 1280x1024x24" "${cmd[@]}" | tee "$log" || status=$?; fi
 }
 run
-# Mono itself now and then dies in a run (a signal, no summary): that run is repeated once; failed tests are not
-if [ "$status" -ge 128 ] && ! grep -q "TEST EXECUTION SUMMARY" "$log"; then
-  echo "The Mono runtime ended the test run (exit $status); running the tests once more."
-  run
-fi
+# Mono's X11 layer now and then dies while a window is created (a signal, no summary): such a run is
+# repeated, twice at most; failed tests are never repeated
+for again in 1 2; do
+  if [ "$status" -ge 128 ] && ! grep -q "TEST EXECUTION SUMMARY" "$log"; then
+    echo "The Mono runtime ended the test run (exit $status); running the tests again."
+    run
+  fi
+done
 # plain closing line: "N passed, N failed"
 sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$log" | tail -1 |
   { read -r total errors failed skipped && echo "$((total - failed - skipped)) passed, $((failed + errors)) failed, $skipped skipped"; } || true
