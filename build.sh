@@ -6,17 +6,17 @@ dotnet build tests/LansaLio.Tests/LansaLio.Tests.csproj -c Debug -nologo -v q
 out=tests/LansaLio.Tests/bin/Debug/net48
 # the runner is started from the test output, so that the program's folder (Application.StartupPath) holds its files
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/* "$out/"
-cmd=(env MONO_IOMAP=all mono "$out/xunit.console.exe" "$out/LansaLio.Tests.dll" -parallel none -noshadow "$@")
+cmd=(timeout -k 10 300 env MONO_IOMAP=all mono "$out/xunit.console.exe" "$out/LansaLio.Tests.dll" -parallel none -noshadow "$@")
 log=$(mktemp)
 run() {
   status=0
   if [ -n "${DISPLAY:-}" ]; then "${cmd[@]}" | tee "$log" || status=$?; else xvfb-run -a -s "-screen 0 1280x1024x24" "${cmd[@]}" | tee "$log" || status=$?; fi
 }
 run
-# Mono's X11 layer now and then dies while a window is created (a signal, no summary): such a run is
-# repeated, twice at most; failed tests are never repeated
+# Mono's X11/GDI+ layer now and then dies or hangs while a window is created (a signal or the time limit,
+# no summary): such a run is repeated, twice at most; failed tests are never repeated
 for again in 1 2; do
-  if [ "$status" -ge 128 ] && ! grep -q "TEST EXECUTION SUMMARY" "$log"; then
+  if [ "$status" -ge 124 ] && ! grep -q "TEST EXECUTION SUMMARY" "$log"; then
     echo "The Mono runtime ended the test run (exit $status); running the tests again."
     run
   fi
