@@ -120,7 +120,10 @@ namespace Telerik.WinControls.UI
             View.CellValueNeeded += View_CellValueNeeded;
             View.CellValuePushed += (sender, e) => Rows[e.RowIndex].CellOf(ColumnAt(e.ColumnIndex)).Value = e.Value;
             View.CellFormatting += View_CellFormatting;
-            View.CellClick += (sender, e) => CellClick?.Invoke(this, CellArgs(e));
+            // A header click comes as ColumnHeaderMouseClick alone under Mono, and as that and a
+            // CellClick on row -1 under .NET; the header row is handed on once, from the former.
+            View.CellClick += (sender, e) => { if (e.RowIndex >= 0) CellClick?.Invoke(this, CellArgs(e)); };
+            View.ColumnHeaderMouseClick += (sender, e) => CellClick?.Invoke(this, CellArgs(new DataGridViewCellEventArgs(e.ColumnIndex, -1)));
             View.CellDoubleClick += (sender, e) => CellDoubleClick?.Invoke(this, CellArgs(e));
             View.SelectionChanged += (sender, e) => TakeSelection();
             Controls.Add(View);
