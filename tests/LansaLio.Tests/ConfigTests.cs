@@ -56,7 +56,7 @@ namespace LansaLio.Tests
 
             Assert.Equal("Demo Aid 4", Products.ProductsFromConfig["DEMO_AID_4"].Alias);
             Assert.Equal("Standard receiver", Products.ProductsFromConfig["DEMO_AID_8"].Receiver);
-            Assert.Equal(0, Products.GetDLLIndexByProductName("DEMO_AID_8"));
+            Assert.Equal(1, Products.GetDLLIndexByProductName("DEMO_AID_8"));
         }
 
         [Fact]
