@@ -141,6 +141,16 @@ namespace LansaLio.Forms
                     LoadSession();
                 }
             }
+            // The list may have changed or deleted the current customer and session: they are
+            // taken afresh, and dropped where they no longer exist.
+            if (GlobalInfo.CurrentPerson != null)
+            {
+                GlobalInfo.CurrentPerson = Customer.GetByID(GlobalInfo.CurrentPerson.CustomerID);
+            }
+            if (GlobalInfo.CurrentSession.SessionID != 0)
+            {
+                GlobalInfo.CurrentSession = (GlobalInfo.CurrentPerson == null ? null : Session.GetByID(GlobalInfo.CurrentSession.SessionID)) ?? new Session();
+            }
             RefreshCustomer();
         }
 
