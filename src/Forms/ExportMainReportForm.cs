@@ -511,8 +511,8 @@ namespace LansaLio.Forms
             txtCountry.DataBindings.Add("Text", this.person, "Country", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
             txtZip.DataBindings.Add("Text", this.person, "Zip", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
             dtpDateOfBirth.DataBindings.Add("Value", this.person, "BirthDate", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
-            txtPhoneWork.DataBindings.Add("Text", this.person, "Phone_Home", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
-            txtPhoneHome.DataBindings.Add("Text", this.person, "Phone_Work", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
+            txtPhoneWork.DataBindings.Add("Text", this.person, "Phone_Work", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
+            txtPhoneHome.DataBindings.Add("Text", this.person, "Phone_Home", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
             txtHealthInsurance.DataBindings.Add("Text", this.person, "HealthInsuranceCompany", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
             // Sex true means male, false means female.
             if (person.Sex)
