@@ -178,5 +178,95 @@ namespace LansaLio.Tests
                 Assert.Same(grid.SelectedRows[0], grid.CurrentRow);
             }
         }
+
+        [Fact]
+        public void FaultsSeenFromTheStartStayMended()
+        {
+            const EarConstants L = EarConstants.fLeft;
+            const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+
+            GlobalInfo.CurrentSession = new Session();
+
+            // A click on the header "2" of the gain grid selects channel 2, which Up then raises.
+            using (Form host = new Form { ClientSize = new Size(900, 900) })
+            {
+                AdjustControl adjust = new AdjustControl(L);
+                host.Controls.Add(adjust);
+                host.Show();
+                RadGridView grid = (RadGridView)typeof(AdjustControl).GetField("gvCurves", Private).GetValue(adjust);
+                DataGridView view = (DataGridView)grid.Controls[0];
+                object g80Ch1 = grid.Rows[0].Cells[0].Value, g80Ch2 = grid.Rows[0].Cells[1].Value;
+                Rectangle header = view.GetCellDisplayRectangle(1, -1, false);
+                MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, header.X + 2, header.Y + 2, 0);
+                foreach (string handler in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                    typeof(Control).GetMethod(handler, Private).Invoke(view, new object[] { click });
+                typeof(AdjustControl).GetMethod("btnGridUp_Click", Private).Invoke(adjust, new object[] { null, EventArgs.Empty });
+                Assert.Equal(Convert.ToInt32(g80Ch2) + 1, Convert.ToInt32(grid.Rows[0].Cells[1].Value));
+                Assert.Equal(g80Ch1, grid.Rows[0].Cells[0].Value);
+            }
+
+            // Each product offered by its index in Products.xml is that product in the library of either variant.
+            if (Products.ProductsFromConfig.Count == 0)
+            {
+                Assert.True(Products.ConfigFilesExisting(Path.Combine(programDir, "Config", "Products")));
+                Products.ReadXmlValues();
+            }
+            int libID = GlobalInfo.LibID;
+            foreach (int library in new[] { 2, 28 })
+            {
+                GlobalInfo.LibID = library;
+                GlobalInfo.InitLibrary();
+                foreach (string product in Products.ProductsFromConfig.Keys)
+                {
+                    GlobalInfo.InitProduct(L, Products.GetDLLIndexByProductName(product));
+                    object chosen = typeof(Device).GetProperty("G_Prod").GetValue(GlobalInfo.Devices[L]);
+                    Assert.Equal(product, chosen.GetType().GetProperty("Name").GetValue(chosen));
+                }
+            }
+            GlobalInfo.LibID = libID;
+            GlobalInfo.InitLibrary();
+            GlobalInfo.InitProduct(L, 0);
+
+            // The export dialog shows each phone number in its own box.
+            Customer customer = new Customer { LastName = "Musterfrau", FirstName = "Erika", Phone_Home = "0732 11", Phone_Work = "0732 22" };
+            Customer.Save(customer);
+            Session session = new Session { CustomerID = customer.CustomerID, SessionName = "Erstanpassung" };
+            Session.Save(session);
+            using (ExportMainReportForm export = new ExportMainReportForm(customer.CustomerID, session.SessionID))
+            {
+                export.Show();
+                Assert.Equal("0732 22", ((RadTextBox)typeof(ExportMainReportForm).GetField("txtPhoneWork", Private).GetValue(export)).Text);
+                Assert.Equal("0732 11", ((RadTextBox)typeof(ExportMainReportForm).GetField("txtPhoneHome", Private).GetValue(export)).Text);
+            }
+
+            // After the customer list closes, the main window shows the current customer as stored: renamed, then deleted.
+            using (MainForm main = new MainForm())
+            using (Timer closer = new Timer { Interval = 200 })
+            {
+                main.Show();
+                GlobalInfo.CurrentPerson = customer;
+                GlobalInfo.CurrentSession = session;
+                closer.Tick += (sender, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.OfType<PersonsForm>().ToList())
+                        open.DialogResult = DialogResult.Cancel;
+                };
+                closer.Start();
+                MethodInfo openPersons = typeof(MainForm).GetMethod("OpenPersons", Private);
+
+                Customer renamed = Customer.GetByID(customer.CustomerID);
+                renamed.LastName = "Berger";
+                Customer.Save(renamed);
+                openPersons.Invoke(main, new object[] { "OPEN" });
+                Assert.EndsWith(" - Berger Erika", main.Text);
+
+                session.Delete();
+                renamed.Delete();
+                openPersons.Invoke(main, new object[] { "OPEN" });
+                Assert.Null(GlobalInfo.CurrentPerson);
+                Assert.Equal(0, GlobalInfo.CurrentSession.SessionID);
+                Assert.False(((ToolStripMenuItem)typeof(MainForm).GetField("miExportReport", Private).GetValue(main)).Enabled);
+            }
+        }
     }
 }
