@@ -14,8 +14,9 @@ run() {
 }
 run
 # Mono's X11/GDI+ layer now and then dies or hangs while a window is created (a signal or the time limit,
-# no summary): such a run is repeated, twice at most; failed tests are never repeated
-for again in 1 2; do
+# no summary; about one run in four on an arm64 machine here): such a run is repeated, four times at most;
+# failed tests are never repeated
+for again in 1 2 3 4; do
   if [ "$status" -ge 124 ] && ! grep -q "TEST EXECUTION SUMMARY" "$log"; then
     echo "The Mono runtime ended the test run (exit $status); running the tests again."
     run
