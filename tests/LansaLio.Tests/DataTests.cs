@@ -35,16 +35,7 @@ namespace LansaLio.Tests
         {
             string file = Path.Combine(Path.GetTempPath(), "LansaLio-" + Guid.NewGuid().ToString("N") + ".sqlite");
             files.Add(file);
-            string connectionString = "Driver=SQLite3;Database=" + file + ";Timeout=5000";
-            string schemaDir = Path.Combine(Path.GetDirectoryName(new Uri(typeof(MultiDb).Assembly.CodeBase).LocalPath), "Database");
-            using (OdbcConnection connection = new OdbcConnection(connectionString))
-            {
-                connection.Open();
-                foreach (string statement in File.ReadAllText(Path.Combine(schemaDir, schemaFile)).Split(';'))
-                    if (statement.Trim().Length > 0)
-                        new OdbcCommand(statement, connection).ExecuteNonQuery();
-            }
-            return connectionString;
+            return FormsTests.CreateDatabase(file, schemaFile);
         }
 
         private static Customer SaveNewCustomer(string lastName, string firstName)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Data.Odbc;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -31,14 +30,7 @@ namespace LansaLio.Tests
         public FirstFitTests()
         {
             GlobalInfo.DatabaseType = MultiDb.DatabaseType.DBIsam;
-            MultiDb.ConnectionString = MyDBISAMDb.ConnectionString = "Driver=SQLite3;Database=" + database + ";Timeout=5000";
-            using (OdbcConnection connection = new OdbcConnection(MultiDb.ConnectionString))
-            {
-                connection.Open();
-                foreach (string statement in File.ReadAllText(Path.Combine(programDir, "Database", "schema.sql")).Split(';'))
-                    if (statement.Trim().Length > 0)
-                        new OdbcCommand(statement, connection).ExecuteNonQuery();
-            }
+            MultiDb.ConnectionString = MyDBISAMDb.ConnectionString = FormsTests.CreateDatabase(database, "schema.sql");
             if (FeModes.FeModesFromConfig.Count == 0)
             {
                 Assert.True(FeModes.ConfigFilesExisting(Path.Combine(programDir, "Config", "FeModes")));

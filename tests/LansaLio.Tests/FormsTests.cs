@@ -57,7 +57,7 @@ namespace LansaLio.Tests
         }
 
         /// <summary>A new database file from a schema file beside the program, and its ODBC connection string.</summary>
-        private static string CreateDatabase(string file, string schemaFile)
+        internal static string CreateDatabase(string file, string schemaFile)
         {
             string connectionString = "Driver=SQLite3;Database=" + file + ";Timeout=5000";
             using (OdbcConnection connection = new OdbcConnection(connectionString))

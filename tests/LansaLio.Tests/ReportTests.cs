@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Odbc;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -29,14 +28,7 @@ namespace LansaLio.Tests
         public ReportTests()
         {
             GlobalInfo.DatabaseType = MultiDb.DatabaseType.DBIsam;
-            MultiDb.ConnectionString = MyDBISAMDb.ConnectionString = "Driver=SQLite3;Database=" + database + ";Timeout=5000";
-            using (OdbcConnection connection = new OdbcConnection(MultiDb.ConnectionString))
-            {
-                connection.Open();
-                foreach (string statement in File.ReadAllText(Path.Combine(programDir, "Database", "schema.sql")).Split(';'))
-                    if (statement.Trim().Length > 0)
-                        new OdbcCommand(statement, connection).ExecuteNonQuery();
-            }
+            MultiDb.ConnectionString = MyDBISAMDb.ConnectionString = FormsTests.CreateDatabase(database, "schema.sql");
             Directory.CreateDirectory(exportDir);
 
             // The audiogram draws the receiver's limits, from the config beside the program.

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Odbc;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -84,13 +83,7 @@ namespace LansaLio.Tests
                 Directory.CreateDirectory(Path.GetDirectoryName(db));
                 if (File.Exists(db))
                     File.Delete(db);
-                using (OdbcConnection connection = new OdbcConnection("Driver=SQLite3;Database=" + db))
-                {
-                    connection.Open();
-                    foreach (string statement in File.ReadAllText(Path.Combine(dir, "Database", "schema.sql")).Split(';'))
-                        if (statement.Trim().Length > 0)
-                            new OdbcCommand(statement, connection).ExecuteNonQuery();
-                }
+                FormsTests.CreateDatabase(db, "schema.sql");
 
                 AppDomain domain = AppDomain.CreateDomain("LansaLio", null, new AppDomainSetup { ApplicationBase = dir, ConfigurationFile = config });
                 try
