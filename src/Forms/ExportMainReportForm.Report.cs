@@ -6,6 +6,7 @@ using System.Drawing.Printing;
 using System.IO;
 using ARK;
 using LansaLio.Controls;
+using LansaLio.DataObjects;
 using LansaLio.Helpers;
 using Microsoft.Reporting.WinForms;
 
@@ -20,6 +21,10 @@ namespace LansaLio.Forms
         /// </summary>
         private void SaveDiagrams(EarConstants earSide)
         {
+            // A customer without a stored audiogram gets an empty one, as in AudiogramForm.
+            if (audio == null)
+                audio = new Audio();
+
             if (earSide == EarConstants.fLeft)
             {
                 audioLeft = new AudiogramControl(audio, "left");

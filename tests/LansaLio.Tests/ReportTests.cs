@@ -60,12 +60,16 @@ namespace LansaLio.Tests
                 return string.Join(" ", document.GetPages().SelectMany(p => p.GetWords()).Select(w => w.Text));
         }
 
-        [Fact]
-        public void ExportWritesTheLeftAndRightPdfAndRemovesTheDiagrams()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void ExportWritesTheLeftAndRightPdfAndRemovesTheDiagrams(bool withAudiogram)
         {
             Customer customer = new Customer { LastName = "Musterfrau", FirstName = "Erika", Sex = false, BirthDate = new DateTime(1948, 3, 2), CustomerNumber = "K-7" };
             Customer.Save(customer);
-            Audio.Save(new Audio { CustomerID = customer.CustomerID, DataLeftAC3 = "LL500=30\r\nLL1000=40\r\nLL2000=55\r\n", DataRightAC3 = "LL500=35\r\nLL1000=45\r\n" });
+            // Without a stored audiogram the report shows an empty one.
+            if (withAudiogram)
+                Audio.Save(new Audio { CustomerID = customer.CustomerID, DataLeftAC3 = "LL500=30\r\nLL1000=40\r\nLL2000=55\r\n", DataRightAC3 = "LL500=35\r\nLL1000=45\r\n" });
             Session session = new Session { CustomerID = customer.CustomerID, SessionName = "Erstanpassung", Notes = "Versteht im Restaurant schlecht" };
             Session.Save(session);
 
