@@ -64,11 +64,6 @@ namespace LansaLio.Tests
             }).ToArray();
         }
 
-        private static string AllText(Control control)
-        {
-            return control.Text + " " + string.Concat(control.Controls.Cast<Control>().Select(AllText));
-        }
-
         /// <summary>
         /// Opens the first fit of the ear as MainForm's ear menu does: once the form has loaded the audiogram, the
         /// algorithm is chosen and OK pressed; message boxes are answered with OK and their texts returned.
@@ -87,7 +82,7 @@ namespace LansaLio.Tests
                         RadDropDownList list = form == null ? null : (RadDropDownList)typeof(FirstFitForm).GetField("ddlFittingAlgorithm", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                         if (form == null)
                         {
-                            messages.Add(AllText(open));
+                            messages.Add(ReportTests.AllText(open));
                             open.DialogResult = DialogResult.OK;
                         }
                         else if (list.SelectedIndex >= 0)

@@ -49,7 +49,7 @@ namespace LansaLio.Tests
         }
 
         /// <summary>The texts of a control and of all controls within it.</summary>
-        private static string AllText(Control control)
+        internal static string AllText(Control control)
         {
             return control.Text + " " + string.Concat(control.Controls.Cast<Control>().Select(AllText));
         }
