@@ -589,7 +589,7 @@ namespace LansaLio.Controls
                 {
                     result.X = xAxisValues[index];
                 }
-                double rowHeight = yAxisSize / (yAxisValues.Count - 1);
+                double rowHeight = Convert.ToDouble(yAxisSize) / (yAxisValues.Count - 1);
                 int row = Convert.ToInt32(Math.Round(y / rowHeight));
                 // Clamps a bottom-edge rounding to index 30, which keeps the lookup in range only
                 // when yAxisValues holds 31 values.
@@ -766,6 +766,7 @@ namespace LansaLio.Controls
             {
                 lblCoordinates.Text = string.Empty;
             }
+            graphics.Dispose();
         }
 
         private string FormatCoordinates(double frequency, double g80, double g50)
@@ -889,7 +890,10 @@ namespace LansaLio.Controls
                 {
                     points.Add(new Point((int)curves[i].AxisXValues[j], (int)curves[i].AxisYValues[j]));
                 }
-                g.DrawLines(pen, points.ToArray());
+                if (points.Count > 1)
+                {
+                    g.DrawLines(pen, points.ToArray());
+                }
             }
         }
 
