@@ -747,10 +747,10 @@ namespace LansaLio.Controls
             g.DrawLine(DrawingPen, (int)ch1xp + spaceLeft, yAxisSize + spaceTop, (int)ch1xp + spaceLeft, spaceTop);
             g.DrawLine(DrawingPen, (int)ch2xp + spaceLeft, yAxisSize + spaceTop, (int)ch2xp + spaceLeft, spaceTop);
             g.DrawLine(DrawingPen, (int)ch3xp + spaceLeft, yAxisSize + spaceTop, (int)ch3xp + spaceLeft, spaceTop);
-            g.DrawLine(DrawingPen, (int)ch4xp + spaceLeft, yAxisSize + spaceTop, (int)ch4xp + spaceLeft, spaceTop);
-            g.DrawLine(DrawingPen, (int)ch5xp + spaceLeft, yAxisSize + spaceTop, (int)ch5xp + spaceLeft, spaceTop);
-            g.DrawLine(DrawingPen, (int)ch6xp + spaceLeft, yAxisSize + spaceTop, (int)ch6xp + spaceLeft, spaceTop);
-            g.DrawLine(DrawingPen, (int)ch7xp + spaceLeft, yAxisSize + spaceTop, (int)ch7xp + spaceLeft, spaceTop);
+            if (chSplit4 > 0) g.DrawLine(DrawingPen, (int)ch4xp + spaceLeft, yAxisSize + spaceTop, (int)ch4xp + spaceLeft, spaceTop);
+            if (chSplit5 > 0) g.DrawLine(DrawingPen, (int)ch5xp + spaceLeft, yAxisSize + spaceTop, (int)ch5xp + spaceLeft, spaceTop);
+            if (chSplit6 > 0) g.DrawLine(DrawingPen, (int)ch6xp + spaceLeft, yAxisSize + spaceTop, (int)ch6xp + spaceLeft, spaceTop);
+            if (chSplit7 > 0) g.DrawLine(DrawingPen, (int)ch7xp + spaceLeft, yAxisSize + spaceTop, (int)ch7xp + spaceLeft, spaceTop);
         }
 
         /// <summary>
@@ -905,7 +905,7 @@ namespace LansaLio.Controls
                     p.X = xAxisValues[currentPos];
                 }
 
-                double fullSpace = yAxisSize / (yAxisValues.Count - 1);
+                double fullSpace = Convert.ToDouble(yAxisSize) / (yAxisValues.Count - 1);
 
                 int index = Convert.ToInt32(Math.Round(y / fullSpace));
                 if (index == 31)
