@@ -321,9 +321,9 @@ namespace LansaLio.Controls
 
 		private int ChartYToMouseY(double y)
 		{
-			double num = yAxisSize / (yAxisValues.Count - 1);
-			double num2 = y - 130.0;
-			double num3 = Math.Abs(num2) / 11.0;
+			double num = yAxisSize / yAxisValues.Count;
+			double num2 = 130.0 - y;
+			double num3 = num2 / 10.0;
 			double num4 = num3 * num;
 			return Convert.ToInt32(Math.Round(num4)) + spaceTop;
 		}
