@@ -280,11 +280,11 @@ namespace LansaLio.Controls
         /// <returns>The Y cordinate in pbxChart with respect to the spaceTop</returns>
         private int ChartYToMouseY(int y)
         {
-            double yAxisPosSpace = yAxisSize / (yAxisValues.Count - 1);
+            double yAxisPosSpace = sp;
             double pixelOffsetNEARy = y - 60;
-            // Math.Abs measures the distance from the 60 line. A gain of 0 gives 60 / 11 * 29 ≈
-            // 158, so pixel 183.
-            double pos = Math.Abs(pixelOffsetNEARy) / 11;
+            // Math.Abs measures the distance from the 60 line. A gain of 0 gives 60 / 10 * 27 =
+            // 162, so pixel 187.
+            double pos = Math.Abs(pixelOffsetNEARy) / 10;
             double mouseShift = pos * yAxisPosSpace;
             return Convert.ToInt32(Math.Round(mouseShift)) + spaceTop;
         }
@@ -297,9 +297,9 @@ namespace LansaLio.Controls
         /// <returns>The Y cordinate in pbxChart with respect to the spaceTop</returns>
         private int ChartYToMouseY(double y)
         {
-            double yAxisPosSpace = yAxisSize / (yAxisValues.Count - 1);
+            double yAxisPosSpace = sp;
             double pixelOffsetNEARy = y - 60;
-            double pos = Math.Abs(pixelOffsetNEARy) / 11;
+            double pos = Math.Abs(pixelOffsetNEARy) / 10;
             double mouseShift = pos * yAxisPosSpace;
             return Convert.ToInt32(Math.Round(mouseShift)) + spaceTop;
         }
