@@ -224,6 +224,10 @@ namespace LansaLio.DataObjects
         public void Refresh(bool full, DbTransaction transaction)
         {
             Audio tempAudio = GetByID((long)this.ID, transaction);
+            if (tempAudio == null)
+            {
+                return;
+            }
             if (!full)
             {
                
