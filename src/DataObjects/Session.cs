@@ -942,11 +942,11 @@ namespace LansaLio.DataObjects {
                 string cmd = string.Empty;
                 if (sessionDB == null)
                 {
-                    cmd = "insert into Sessions (CustomerID,SessionName,[Date],DeviceNameLeft,DeviceNameRight,DeviceDataLeft,DeviceDataRight,Notes,ProductLeft,ProductRight,SerialnumberLeft,SerialnumberRight,IsPanRecord,LeftFeModeP1,RightFeModeP1,LeftFeModeP2,RightFeModeP2,LeftFeModeP3,RightFeModeP3,LeftFeModeP4,RightFeModeP4,ExtParamsLeft,ExtParamsRight,EvokeIndicators,";
+                    cmd = "insert into Sessions (CustomerID,AcousticianID,SessionName,[Date],DeviceNameLeft,DeviceNameRight,DeviceDataLeft,DeviceDataRight,Notes,ProductLeft,ProductRight,SerialnumberLeft,SerialnumberRight,IsPanRecord,LeftFeModeP1,RightFeModeP1,LeftFeModeP2,RightFeModeP2,LeftFeModeP3,RightFeModeP3,LeftFeModeP4,RightFeModeP4,ExtParamsLeft,ExtParamsRight,EvokeIndicators,";
                     cmd = cmd.TrimEnd(new char[] { ',', ' ' });
-                    // There are 24 markers, one for each column in the list above and in the same
+                    // There are 25 markers, one for each column in the list above and in the same
                     // order, because ODBC binds by position.
-                    cmd += ") values (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,";
+                    cmd += ") values (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,";
                     cmd = cmd.TrimEnd(new char[] { ',', ' ' });
                     cmd += ") ";
 
@@ -955,9 +955,10 @@ namespace LansaLio.DataObjects {
                     {
                         List<DbParameter> parameters = new List<DbParameter>();
                         // Parameters must be added in the exact order of the column list. Unlike
-                        // the SQL Server branch, empty strings and null values are passed on as
-                        // they are.
+                        // the SQL Server branch, empty strings and most null values are passed on
+                        // as they are.
                         parameters.Add(new OdbcParameter("?", ob.CustomerID));
+                        parameters.Add(new OdbcParameter("?", ob.AcousticianID.HasValue ? (object)ob.AcousticianID : DBNull.Value));
                         parameters.Add(new OdbcParameter("?", ob.SessionName));
                         parameters.Add(new OdbcParameter("?", ob.Date));
                         parameters.Add(new OdbcParameter("?", ob.DeviceNameLeft));
@@ -1005,6 +1006,12 @@ namespace LansaLio.DataObjects {
                     {
                         cmd += "CustomerID = ?, ";
                         parameters.Add(new OdbcParameter("?", ob.CustomerID));
+                    }
+
+                    if (sessionDB.AcousticianID != ob.AcousticianID)
+                    {
+                        cmd += "AcousticianID = ?, ";
+                        parameters.Add(new OdbcParameter("?", ob.AcousticianID.HasValue ? (object)ob.AcousticianID : DBNull.Value));
                     }
 
                     if (sessionDB.SessionName != ob.SessionName)

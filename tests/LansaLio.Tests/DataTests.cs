@@ -96,7 +96,7 @@ namespace LansaLio.Tests
         public void SessionIsSavedChangedAndDeleted()
         {
             Customer customer = SaveNewCustomer("Muster", "Max");
-            Session session = new Session { CustomerID = customer.CustomerID, SessionName = "Erstanpassung", SerialnumberLeft = "SN-L1", LeftFeModeP1 = 2, DeviceDataLeft = "0;LLGAIN1;12\r\n" };
+            Session session = new Session { CustomerID = customer.CustomerID, AcousticianID = 3, SessionName = "Erstanpassung", SerialnumberLeft = "SN-L1", LeftFeModeP1 = 2, DeviceDataLeft = "0;LLGAIN1;12\r\n" };
             DbTransaction transaction = MultiDb.BeginTransaction();
             Session.Save(session, transaction);
             MultiDb.CommitTransaction(transaction);
@@ -105,6 +105,7 @@ namespace LansaLio.Tests
             List<Session> sessions = Session.GetByCustomerID(customer.CustomerID);
             Assert.Single(sessions);
             Assert.Equal("SN-L1", sessions[0].SerialnumberLeft);
+            Assert.Equal(3, sessions[0].AcousticianID);
             Assert.Equal(2, sessions[0].LeftFeModeP1);
             Assert.Equal("0;LLGAIN1;12\r\n", sessions[0].DeviceDataLeft);
 
