@@ -294,8 +294,8 @@ namespace LansaLio.Forms
         {
             rbBC.Focus();
 
-            this.acLeft.Refresh();
-            this.acRight.Refresh();
+            if (this.acLeft != null) this.acLeft.Refresh();
+            if (this.acRight != null) this.acRight.Refresh();
             
             // Only the global flags are set here; no device call is made.
             GlobalInfo.MuteLeft = true;
@@ -613,11 +613,11 @@ namespace LansaLio.Forms
         {
             AudiogramControl ActiveAudiogram = null;
 
-            if (acLeft.IsActive)
+            if (acLeft != null && acLeft.IsActive)
             {
                 ActiveAudiogram = acLeft;
             }
-            if (acRight.IsActive)
+            if (acRight != null && acRight.IsActive)
             {
                 ActiveAudiogram = acRight;
             }
@@ -679,7 +679,10 @@ namespace LansaLio.Forms
 
             if (keyData == Keys.Space)
             {
-                GenerateDSPTone();
+                if (ActiveAudiogram != null)
+                {
+                    GenerateDSPTone();
+                }
                 return true;
             }
 
@@ -742,7 +745,7 @@ namespace LansaLio.Forms
                 // the BC graph type selected.
                 if (!SIMMODE && ActiveAudiogram.CrosshairDraw && this.rbBC.IsChecked == true)
                 {
-                    if (isActiv)
+                    if (isActiv && this.thresholdLevel.ContainsKey(freq) && this.sensitivity.ContainsKey(freq))
                     {
                         this.label1.Text = $"a: {amp} | f: {freq} | bfs: {CalculatedBFS(amp, freq)}";
                         Console.WriteLine($"a: {amp} | f: {freq} | bfs: {CalculatedBFS(amp, freq)}");
