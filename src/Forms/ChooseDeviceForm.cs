@@ -321,8 +321,7 @@ namespace LansaLio.Forms
                     catch (Exception Ex)
                     {
                         // Detection hangs on this exact message text. Any other exception from
-                        // WhichChip is swallowed here and leaves the side's product set, so OK can
-                        // still be returned for that side.
+                        // WhichChip also clears the side's product and shows its own message.
                         if (Ex.Message.Contains("No device was detected"))
                         {
                             GlobalInfo.Devices[ARK.EarConstants.fLeft].G_Prod = null;
@@ -332,6 +331,16 @@ namespace LansaLio.Forms
                             GlobalInfo.Devices[ARK.EarConstants.fLeft].IsAC3 = false;
 
                             RadMessageBox.Show(Translation.Get("CONNECTION_LOST_LEFT"), Translation.Get("TXT_ERROR"), System.Windows.Forms.MessageBoxButtons.OK, RadMessageIcon.Error);
+                        }
+                        else
+                        {
+                            GlobalInfo.Devices[ARK.EarConstants.fLeft].G_Prod = null;
+                            GlobalInfo.Devices[ARK.EarConstants.fLeft].Chip = null;
+                            GlobalInfo.Devices[ARK.EarConstants.fLeft].Connected = false;
+                            GlobalInfo.DeviceLeftConnected = false;
+                            GlobalInfo.Devices[ARK.EarConstants.fLeft].IsAC3 = false;
+
+                            RadMessageBox.Show(Ex.Message, Translation.Get("TXT_ERROR"), System.Windows.Forms.MessageBoxButtons.OK, RadMessageIcon.Error);
                         }
                     }
                 }
@@ -352,10 +361,20 @@ namespace LansaLio.Forms
                             GlobalInfo.Devices[ARK.EarConstants.fRight].G_Prod = null;
                             GlobalInfo.Devices[ARK.EarConstants.fRight].Chip = null;
                             GlobalInfo.Devices[ARK.EarConstants.fRight].Connected = false;
-                            GlobalInfo.DeviceLeftConnected = false;
+                            GlobalInfo.DeviceRightConnected = false;
                             GlobalInfo.Devices[ARK.EarConstants.fRight].IsAC3 = false;
 
                             RadMessageBox.Show(Translation.Get("CONNECTION_LOST_RIGHT"), Translation.Get("TXT_ERROR"), System.Windows.Forms.MessageBoxButtons.OK, RadMessageIcon.Error);
+                        }
+                        else
+                        {
+                            GlobalInfo.Devices[ARK.EarConstants.fRight].G_Prod = null;
+                            GlobalInfo.Devices[ARK.EarConstants.fRight].Chip = null;
+                            GlobalInfo.Devices[ARK.EarConstants.fRight].Connected = false;
+                            GlobalInfo.DeviceRightConnected = false;
+                            GlobalInfo.Devices[ARK.EarConstants.fRight].IsAC3 = false;
+
+                            RadMessageBox.Show(Ex.Message, Translation.Get("TXT_ERROR"), System.Windows.Forms.MessageBoxButtons.OK, RadMessageIcon.Error);
                         }
                     }
                 }
