@@ -337,7 +337,7 @@ namespace LansaLio.Forms
                 {
                     if (p.X == test[i].X)
                     {
-                        audioPoints[i] = new Point(p.X, p.Y / 2);
+                        audioPoints[i] = new Point(p.X, p.Y == 999 ? 999 : p.Y / 2);
                         break;
                     }
                 }
