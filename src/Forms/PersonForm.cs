@@ -495,14 +495,15 @@ namespace LansaLio.Forms
                         MultiDb.CommitTransaction(transaction);
 
                         // CurrentSession is replaced only after a successful commit. On failure
-                        // the transaction is rolled back, no message is shown and the window stays
-                        // open.
+                        // the transaction is rolled back, an error message is shown and the window
+                        // stays open.
                         Helpers.GlobalInfo.CurrentSession = session;
                         this.DialogResult = DialogResult.Yes;
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
                         MultiDb.RollbackTransaction(transaction);
+                        MessageProvider.ShowMessageBoxSaveError(this, ex);
                     }
                 }    
             }
