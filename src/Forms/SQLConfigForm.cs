@@ -100,9 +100,9 @@ namespace LansaLio.Forms
             bool successfullConnection = false;
 
             var builder = new SqlConnectionStringBuilder();
-            // Host and instance are always joined with a backslash, e.g. "srv" and "SQLEXPRESS"
-            // give "srv\SQLEXPRESS". An empty instance leaves a trailing backslash, as in "srv\".
-            builder.DataSource = txtHost.Text + "\\" + txtSQLInstance.Text;
+            // Host and instance are joined with a backslash, e.g. "srv" and "SQLEXPRESS"
+            // give "srv\SQLEXPRESS". An empty instance uses the host alone, as in "srv".
+            builder.DataSource = string.IsNullOrEmpty(txtSQLInstance.Text) ? txtHost.Text : txtHost.Text + "\\" + txtSQLInstance.Text;
             builder.InitialCatalog = txtDatabaseName.Text;
             builder.UserID = txtUser.Text;
             builder.Password = txtPassword.Text;
