@@ -73,6 +73,8 @@ namespace LansaLio.Helpers
             catch (Exception ex)
             {
                 Telerik.WinControls.RadMessageBox.Show(ex.Message);
+                files = new string[0];
+                doc = null;
             }
         }
 
