@@ -1579,7 +1579,7 @@ namespace LansaLio.Helpers {
         public static void ReadAll(EarConstants side) {
             if (devices[side].Connected && devices[side].IsAC3 && devices[side].G_Prod != null) {
                 // Both collections are rebuilt from empty. A memory whose read throws is skipped
-                // silently and gets no entry in Memories.
+                // and gets a null entry in Memories, so indices stay aligned with Parameters.
                 devices[side].Parameters.Clear();
                 devices[side].Memories.Clear();
                 for (int a = 0; a < devices[side].MemoryCount; a++) {
@@ -1599,7 +1599,11 @@ namespace LansaLio.Helpers {
                         if (a == 0) {
                             devices[side].CurrentParameters = devices[side].Parameters[a];
                         }
-                    } catch {
+                    } catch (Exception ex) {
+                        Console.WriteLine(ex.Message);
+                        while (devices[side].Memories.Count <= a) {
+                            devices[side].Memories.Add(null);
+                        }
                     }
                 }
             }
@@ -2202,10 +2206,9 @@ namespace LansaLio.Helpers {
             if (values2 != null && values2.Length > 0) {
                 // The first four scratch bytes are joined big-endian into one number. Bytes
                 // 0,1,2,3 give 0*2^24 + 1*2^16 + 2*2^8 + 3 = 66051. If the first byte is 128 or
-                // more, the sum is larger than int.MaxValue and Convert.ToInt32 throws
-                // OverflowException.
+                // more, the sum is larger than int.MaxValue, so it is converted as a long.
                 double sum = ((Convert.ToDouble(values2.GetValue(0)) * Math.Pow(2, 24)) + (Convert.ToDouble(values2.GetValue(1)) * Math.Pow(2, 16)) + (Convert.ToDouble(values2.GetValue(2)) * Math.Pow(2, 8)) + Convert.ToDouble(values2.GetValue(3)));
-                serialnumberInt = Convert.ToString(Convert.ToInt32(sum));
+                serialnumberInt = Convert.ToString(Convert.ToInt64(sum));
             }
 
             return serialnumberInt;
