@@ -110,27 +110,28 @@ namespace LansaLio.Helpers
 
         public static void CommitTransaction(DbTransaction trans)
         {
+            DbConnection connection = trans.Connection;
             trans.Commit();
 
-            if (trans.Connection != null)
+            if (connection != null)
             {
-                trans.Connection.Close();
+                connection.Close();
             }
         }
 
         /// <summary>
-        /// On the ODBC database this does nothing, so neither a rollback nor closing the connection
-        /// happens there.
+        /// Rolls back the transaction and closes its connection on both database types.
         /// </summary>
         public static void RollbackTransaction(DbTransaction trans)
         {
-            if (GlobalInfo.DatabaseType == DatabaseType.SQLServer)
+            if (GlobalInfo.DatabaseType == DatabaseType.SQLServer || GlobalInfo.DatabaseType == DatabaseType.DBIsam)
             {
+                DbConnection connection = trans.Connection;
                 trans.Rollback();
 
-                if (trans.Connection != null)
+                if (connection != null)
                 {
-                    trans.Connection.Close();
+                    connection.Close();
                 }
             }
         }
@@ -151,7 +152,7 @@ namespace LansaLio.Helpers
         /// <summary>
         /// Without a transaction, SQL Server runs the statement in its own transaction, which is
         /// rolled back on error before the exception is rethrown. The ODBC branch ignores any
-        /// transaction passed in and does not close its connection.
+        /// transaction passed in and closes its connection when done.
         /// </summary>
         public static int ExecuteCommand(string commandText, CommandType commandType, DbTransaction transaction, params DbParameter[] parameters)
         {
@@ -215,8 +216,16 @@ namespace LansaLio.Helpers
                 DbConnection connection = new System.Data.Odbc.OdbcConnection(ConnectionString);
                 command.Connection = connection;
 
-                connection.Open();
-                rowCount = command.ExecuteNonQuery();
+                try
+                {
+                    connection.Open();
+                    rowCount = command.ExecuteNonQuery();
+                }
+                finally
+                {
+                    connection.Close();
+                    connection.Dispose();
+                }
             }
 
             return rowCount;
@@ -299,7 +308,7 @@ namespace LansaLio.Helpers
 
         /// <summary>
         /// Returns a filled DataSet, which is empty when the query returns no rows. Only the SQL
-        /// Server path without a transaction closes and disposes its connection.
+        /// Server path without a transaction and the ODBC path close and dispose their connection.
         /// </summary>
         public static DataSet ExecuteDataSet(string commandText, CommandType commandType, DbTransaction transaction, params DbParameter[] parameters)
         {
@@ -359,11 +368,19 @@ namespace LansaLio.Helpers
                 DbConnection connection = new System.Data.Odbc.OdbcConnection(ConnectionString);
 
                 command.Connection = connection;
-                connection.Open();
-
-                using (DbDataAdapter adapter = new System.Data.Odbc.OdbcDataAdapter((System.Data.Odbc.OdbcCommand)command))
+                try
                 {
-                    adapter.Fill(result);
+                    connection.Open();
+
+                    using (DbDataAdapter adapter = new System.Data.Odbc.OdbcDataAdapter((System.Data.Odbc.OdbcCommand)command))
+                    {
+                        adapter.Fill(result);
+                    }
+                }
+                finally
+                {
+                    connection.Close();
+                    connection.Dispose();
                 }
             }
 
@@ -435,8 +452,16 @@ namespace LansaLio.Helpers
 
                 command.Connection = connection;
 
-                connection.Open();
-                result = command.ExecuteScalar();
+                try
+                {
+                    connection.Open();
+                    result = command.ExecuteScalar();
+                }
+                finally
+                {
+                    connection.Close();
+                    connection.Dispose();
+                }
             }
 
             return result;
