@@ -145,16 +145,19 @@ namespace LansaLio.Helpers
             LogCommand(command);
 
             // Asign the connection to the command
-            OdbcConnection connection = new OdbcConnection(ConnectionString);
-            // Each call builds a new connection from ConnectionString, so a changed
-            // ConnectionString takes effect on the next call.
-            command.Connection = connection;
+            using (command)
+            using (OdbcConnection connection = new OdbcConnection(ConnectionString))
+            {
+                // Each call builds a new connection from ConnectionString, so a changed
+                // ConnectionString takes effect on the next call.
+                command.Connection = connection;
 
-            // open connection & execute command
-            connection.Open();
-            // Exceptions from Open or ExecuteNonQuery reach the caller; PatchDataBase relies on
-            // this to skip statements that fail.
-            affectedRecords = command.ExecuteNonQuery();
+                // open connection & execute command
+                connection.Open();
+                // Exceptions from Open or ExecuteNonQuery reach the caller; PatchDataBase relies on
+                // this to skip statements that fail.
+                affectedRecords = command.ExecuteNonQuery();
+            }
 
             return affectedRecords;
         }
@@ -236,14 +239,17 @@ namespace LansaLio.Helpers
             LogCommand(command);
 
             // Init the connection for the command
-            OdbcConnection connection = new OdbcConnection(ConnectionString);
-            command.Connection = connection;
-
-            // Open the connection & set the dataadapter to use the db command
-            connection.Open();
-            using (OdbcDataAdapter adapter = new OdbcDataAdapter(command))
+            using (command)
+            using (OdbcConnection connection = new OdbcConnection(ConnectionString))
             {
-                adapter.Fill(data);
+                command.Connection = connection;
+
+                // Open the connection & set the dataadapter to use the db command
+                connection.Open();
+                using (OdbcDataAdapter adapter = new OdbcDataAdapter(command))
+                {
+                    adapter.Fill(data);
+                }
             }
 
             return data;
