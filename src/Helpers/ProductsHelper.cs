@@ -278,10 +278,10 @@ namespace LansaLio.Helpers
 
             foreach (KeyValuePair<string, ProductsObject> prodObj in ProductsFromConfig)
             {
-                // A product matches only when the text equals its alias exactly and also contains
-                // its receiver name; the first match in enumeration order wins, and no match gives
-                // an empty string.
-                if (combTrans.Equals(prodObj.Value.Alias) && combTrans.Contains(prodObj.Value.Receiver))
+                // A product matches when the text equals its alias, or its alias and receiver joined
+                // by one space, and also contains its receiver name; the first match in enumeration
+                // order wins, and no match gives an empty string.
+                if ((combTrans.Equals(prodObj.Value.Alias) || combTrans.Equals(string.Format("{0} {1}", prodObj.Value.Alias, prodObj.Value.Receiver))) && combTrans.Contains(prodObj.Value.Receiver))
                 {
                     result = prodObj.Key;
                     break;
