@@ -30,6 +30,7 @@ namespace LansaLio.Helpers
         static ReceiversHelper()
         {
             doc = null;
+            files = new string[0];
             sensitivity = new Dictionary<double, double>();
             saturation = new Dictionary<double, double>();
             thresholdLevel = new Dictionary<double, double>();
