@@ -118,8 +118,8 @@ namespace LansaLio.Helpers
             command.CommandType = commandType;
             AssignParameters(command, parameters);
             LogCommand(command);
-            // The caller's transaction supplies the connection in the else branch, so
-            // command.Connection is only set when a private connection is created.
+            // The caller's transaction supplies the connection in the else branch; otherwise
+            // a private connection is created.
             if (transaction == null)
             {
                 SqlCeConnection connection = new SqlCeConnection(ConnectionString);
@@ -146,6 +146,7 @@ namespace LansaLio.Helpers
             }
             else
             {
+                command.Connection = transaction.Connection;
                 command.Transaction = transaction;
                 rowsAffected = command.ExecuteNonQuery();
             }
@@ -189,6 +190,7 @@ namespace LansaLio.Helpers
             }
             else
             {
+                command.Connection = transaction.Connection;
                 command.Transaction = transaction;
                 return command.ExecuteReader();
             }
@@ -245,6 +247,7 @@ namespace LansaLio.Helpers
             }
             else
             {
+                command.Connection = transaction.Connection;
                 command.Transaction = transaction;
                 using (SqlCeDataAdapter da = new SqlCeDataAdapter(command))
                 {
@@ -300,6 +303,7 @@ namespace LansaLio.Helpers
                 }
                 else
                 {
+                    command.Connection = transaction.Connection;
                     command.Transaction = transaction;
                     result = command.ExecuteScalar();
                 }
