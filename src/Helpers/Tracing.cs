@@ -62,8 +62,15 @@ namespace LansaLio.Helpers
             // file is created by the path-based listener.
             if (File.Exists(path))
             { 
-                FileStream fileStream = new FileStream(path, FileMode.Append, FileAccess.Write);
-                listener = new TextWriterTraceListener(fileStream, "textListener");
+                try
+                {
+                    FileStream fileStream = new FileStream(path, FileMode.Append, FileAccess.Write);
+                    listener = new TextWriterTraceListener(fileStream, "textListener");
+                }
+                catch (IOException)
+                {
+                    listener = new TextWriterTraceListener(path, "textListener");
+                }
             }
             else 
             {
