@@ -274,13 +274,13 @@ namespace LansaLio.Helpers
                 XmlElement rows = doc.DocumentElement;
 
                 // Read rows from xml file and fill the stringtable
-                foreach (XmlElement row in rows.ChildNodes)
+                foreach (XmlElement row in rows.SelectNodes("*"))
                 {
-                    // Each child of the root is one row; a row with no Pattern element gets an
+                    // Each child element of the root is one row; a row with no Pattern element gets an
                     // empty pattern, which matches every message.
                     DataRow newRow = stringTable.NewRow();
 
-                    foreach (XmlElement field in row.ChildNodes)
+                    foreach (XmlElement field in row.SelectNodes("*"))
                     {
                         if (field.Name == "Pattern")
                             newRow["Pattern"] = field.InnerText;
