@@ -374,14 +374,14 @@ namespace LansaLio.LocalizationProvider
                 case "ExpressionFormCancelButton":
                     return Translation.Get("RADGRID_EXFRMCANCEL");
 
-                // Every unmapped id shows a modal message box each time it is requested, so a
-                // single missing key can pop up repeatedly while the grid redraws or builds menus.
-                // The box includes the base provider's text to help identify the string. The grid
+                // Every unmapped id writes a trace message each time it is requested, without
+                // blocking the grid while it redraws or builds menus.
+                // The message includes the base provider's text to help identify the string. The grid
                 // then gets that base text, so the UI still shows something.
                 default:
                     // The base lookup runs here and again on the next line. Both calls see the
                     // same id.
-                    RadMessageBox.Show(string.Format("GermanRadGridViewLocalizationProvider: Missing Translation for: {0} {1}", id, base.GetLocalizedString(id)));
+                    System.Diagnostics.Trace.WriteLine(string.Format("GermanRadGridViewLocalizationProvider: Missing Translation for: {0} {1}", id, base.GetLocalizedString(id)));
                     return base.GetLocalizedString(id);
             }
         }
