@@ -10,6 +10,8 @@ namespace LansaLio.LocalizationProvider
     /// </summary>
     public class CustomRadMessageBoxLocalizationProvider : RadMessageLocalizationProvider
     {
+        private static bool isShowingMissingTranslation;
+
         /// <summary>
         /// Maps RadMessageBox button ids to translation keys. Only the seven standard buttons have
         /// entries.
@@ -37,7 +39,18 @@ namespace LansaLio.LocalizationProvider
                 // A missing button id triggers a RadMessageBox from inside the message box's own
                 // lookup, then falls back to the base text.
                 default:
-                    RadMessageBox.Show(string.Format("GermanRadMessageBoxLocalizationProvider: Missing Translation for: {0}", id));
+                    if (!isShowingMissingTranslation)
+                    {
+                        isShowingMissingTranslation = true;
+                        try
+                        {
+                            RadMessageBox.Show(string.Format("GermanRadMessageBoxLocalizationProvider: Missing Translation for: {0}", id));
+                        }
+                        finally
+                        {
+                            isShowingMissingTranslation = false;
+                        }
+                    }
                     return base.GetLocalizedString(id);
             }
         }
