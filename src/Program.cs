@@ -333,8 +333,7 @@ namespace LansaLio
 
                                    // For these languages only the UI culture follows the choice,
                                    // while number and date formatting stays English. The
-                                   // configured-language branch below leaves "pl" out of this
-                                   // list, so the two paths format Polish differently.
+                                   // configured-language branch below uses the same list.
                                    if (langu == "tr" || langu == "hu" || langu == "ru" || langu == "pl")
                                         System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en");
                                     else
@@ -355,7 +354,7 @@ namespace LansaLio
                         {
                             // The format culture is set before the UI culture and before the
                             // localization provider, which reads the UI culture.
-                            if (lang == "tr" || lang == "hu" || lang == "ru")
+                            if (lang == "tr" || lang == "hu" || lang == "ru" || lang == "pl")
                                 System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en");
                             else
                                 System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(lang);
