@@ -328,8 +328,12 @@ namespace LansaLio.DataObjects
 		/// </summary>
 		public void Refresh(bool full, System.Data.Common.DbTransaction transaction)
 		{
-			// The record is re-read by its ID, so the ID must already exist in the database.
+			// The record is re-read by its ID. If it no longer exists, nothing is refreshed.
 			Acoustician fresh = GetByID(this.AcousticianID, transaction);
+			if ((fresh == null))
+			{
+				return;
+			}
 			if ((full == false))
 			{
 				if ((this.IsModified("Lastname") == false))

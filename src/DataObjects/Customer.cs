@@ -508,8 +508,12 @@ namespace LansaLio.DataObjects
 		{
 			
 			// The stored row is read again before any field is copied. If the row no longer
-			// exists, c is null and the field copies below throw.
+			// exists, nothing is refreshed.
 			Customer c = Customer.GetByID(this.CustomerID, transaction);
+			if (c == null)
+			{
+				return;
+			}
 
 			// A partial refresh keeps any field the user has changed and reloads only the rest
 			// from the database. A full refresh overwrites every field. Fields are assigned

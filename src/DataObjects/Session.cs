@@ -404,9 +404,10 @@ namespace LansaLio.DataObjects {
 		}
 
 		public void Refresh(bool full, DbTransaction transaction) {
-			// Reads the stored row with the same key. If the row no longer exists, sessionDB is
-			// null and the reads below throw.
+			// Reads the stored row with the same key. If the row no longer exists, nothing is
+			// refreshed.
 			Session sessionDB = GetByID(SessionID, transaction);
+			if (sessionDB == null) return;
 			// A partial refresh keeps the fields the caller has modified and takes every other
 			// field from the database. A full refresh overwrites everything.
 			if (!full) {
