@@ -946,7 +946,7 @@ namespace LansaLio.Controls
                 }
 
                 // Set image
-                if (this.earSide == EarConstants.left)
+                if (this.earSide == EarConstants.fLeft)
                 {
                     btnMute.Image = GlobalInfo.MuteLeft ? Resource.LS_Blau_Mute_24 : Resource.LS_Blau_24;
                 }
@@ -1117,7 +1117,7 @@ namespace LansaLio.Controls
                     }
                     else
                     {
-                        if (this.earSide == EarConstants.left)
+                        if (this.earSide == EarConstants.fLeft)
                         {
                             try
                             {
@@ -1171,7 +1171,7 @@ namespace LansaLio.Controls
                     // prepared and the visible pair redrawn.
                     this.gr.InitOSPL();
 
-                    if (this.earSide == EarConstants.left)
+                    if (this.earSide == EarConstants.fLeft)
                     {
                         try
                         {
@@ -1217,7 +1217,7 @@ namespace LansaLio.Controls
         private void SetVisibleControls()
         {
             bool b4channel = false;
-            if (this.earSide == EarConstants.left)
+            if (this.earSide == EarConstants.fLeft)
             {
                 b4channel = GlobalInfo.IsLeft4Channel;
             }
@@ -1300,7 +1300,7 @@ namespace LansaLio.Controls
                 this.RefreshCompressionRatio();
                 sw.Stop();
 
-                if (this.earSide == EarConstants.left)
+                if (this.earSide == EarConstants.fLeft)
                 {
                     btnMute.Image = GlobalInfo.MuteLeft ? Resource.LS_Blau_Mute_24 : Resource.LS_Blau_24;
                 }

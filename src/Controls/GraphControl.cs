@@ -122,7 +122,7 @@ namespace LansaLio.Controls
             xDetailedFreq = new List<double>() { 100, 102, 105, 109, 111, 113, 115, 117, 119, 121, 123, 125, 130, 133, 137, 140, 145, 150, 155, 160, 165, 170, 175, 180, 185, 190, 195, 200, 206, 212, 218, 224, 230, 237, 244, 250, 257, 265, 272, 280, 290, 300, 307, 315, 325, 335, 345, 355, 365, 375, 387, 400, 412, 425, 437, 450, 462, 475, 487, 500, 515, 530, 545, 560, 580, 600, 615, 630, 650, 670, 690, 710, 730, 750, 775, 800, 825, 850, 875, 900, 925, 950, 975, 1000, 1030, 1060, 1090, 1120, 1150, 1180, 1210, 1250, 1300, 1330, 1370, 1400, 1450, 1500, 1550, 1600, 1650, 1700, 1750, 1800, 1850, 1900, 1950, 2000, 2060, 2120, 2180, 2240, 2300, 2370, 2440, 2500, 2570, 2650, 2720, 2800, 2900, 3000, 3070, 3150, 3250, 3350, 3450, 3550, 3650, 3750, 3870, 4000, 4120, 4250, 4370, 4500, 4620, 4750, 4870, 5000, 5150, 5300, 5450, 5600, 5800, 6000, 6150, 6300, 6500, 6700, 6900, 7100, 7300, 7500, 7750, 8000, 8250, 8500, 8750, 9000, 9250, 9500, 9750, 10000 };
 
             // Left ear in blues, right ear in reds, as in GraphGainControl.
-            if (earSide == EarConstants.Left)
+            if (earSide == EarConstants.fLeft)
             {
                 pG50 = new Pen(Color.FromArgb(0, 0, 255), 2f);
                 pG80 = new Pen(Color.FromArgb(0, 0, 204), 2f);
@@ -217,7 +217,7 @@ namespace LansaLio.Controls
         private void CorrectGains(List<Point> targetG50, List<Point> targetG80)
         {
             List<Parameter> parameters = GlobalInfo.Devices[earSide].Parameters[GlobalInfo.Devices[earSide].CurrentMemory];
-            int channels = (earSide == EarConstants.Left ? GlobalInfo.IsLeft4Channel : GlobalInfo.IsRight4Channel) ? 4 : 8;
+            int channels = (earSide == EarConstants.fLeft ? GlobalInfo.IsLeft4Channel : GlobalInfo.IsRight4Channel) ? 4 : 8;
             for (int channel = 1; channel <= channels; channel++)
             {
                 double low = channel == 1 ? startFrequency : GetChannelFrequency("CF" + (channel - 1));
@@ -230,7 +230,7 @@ namespace LansaLio.Controls
             }
 
             GlobalInfo.SyncParameters(earSide, GlobalInfo.Devices[earSide].CurrentMemory, true);
-            (earSide == EarConstants.Left ? GlobalInfo.Graph2Left : GlobalInfo.Graph2Right).Prepare();
+            (earSide == EarConstants.fLeft ? GlobalInfo.Graph2Left : GlobalInfo.Graph2Right).Prepare();
         }
 
         /// <summary>
@@ -334,7 +334,7 @@ namespace LansaLio.Controls
 
         private void PrepareGraphs()
         {
-            if (earSide == EarConstants.Left)
+            if (earSide == EarConstants.fLeft)
             {
                 try
                 {
@@ -427,7 +427,7 @@ namespace LansaLio.Controls
             // split, one per pair of channels. Midpoints are arithmetic: CF1 = 500 and CF2 = 1500
             // put the second marker at 1000 Hz. The last channel is taken to end at 10000 Hz, the
             // top of the axis range.
-            bool fourChannel = earSide == EarConstants.Left ? GlobalInfo.IsLeft4Channel : GlobalInfo.IsRight4Channel;
+            bool fourChannel = earSide == EarConstants.fLeft ? GlobalInfo.IsLeft4Channel : GlobalInfo.IsRight4Channel;
             if (fourChannel)
             {
                 double cf1 = GetChannelFrequency("CF1");
@@ -616,7 +616,7 @@ namespace LansaLio.Controls
         private double ChartYFromChartX(double x, double level)
         {
             double result;
-            if (earSide == EarConstants.Left)
+            if (earSide == EarConstants.fLeft)
             {
                 result = GlobalInfo.Graph2Left.CalcPoint(level, x, 0);
             }

@@ -223,7 +223,7 @@ namespace LansaLio.Controls
 
             // Left ear is drawn in blues and right in reds. G80 is darkest and G65 sits between
             // G50 and G80.
-            if (earSide == ARK.EarConstants.Left)
+            if (earSide == ARK.EarConstants.fLeft)
             {
                 pG50 = new Pen(Color.FromArgb(0, 0, 255), 2f);
                 pG80 = new Pen(Color.FromArgb(0, 0, 204), 2f);
@@ -251,7 +251,7 @@ namespace LansaLio.Controls
                 x = Freq;
 
 
-                if (earSide == EarConstants.Left)
+                if (earSide == EarConstants.fLeft)
                 {
                     g80Values.Add(x, GlobalInfo.Graph2Left.CalcPoint(80, x, 0));
                 }
@@ -264,7 +264,7 @@ namespace LansaLio.Controls
             foreach (double Freq in xDetailedFreq)
             {
                 x = Freq;
-                if (earSide == EarConstants.Left)
+                if (earSide == EarConstants.fLeft)
                 {
                     g50Values.Add(x, GlobalInfo.Graph2Left.CalcPoint(50, x, 0));
                 }
@@ -277,7 +277,7 @@ namespace LansaLio.Controls
             foreach (double Freq in xDetailedFreq)
             {
                 x = Freq;
-                if (earSide == EarConstants.Left)
+                if (earSide == EarConstants.fLeft)
                 {
                     g65Values.Add(x, GlobalInfo.Graph2Left.CalcPoint(65, x, 0));
                 }
@@ -351,7 +351,7 @@ namespace LansaLio.Controls
         /// </summary>
         private void PrepareGraphs()
         {
-            if (earSide == EarConstants.Left)
+            if (earSide == EarConstants.fLeft)
             {
                 try
                 {
@@ -445,7 +445,7 @@ namespace LansaLio.Controls
         /// </summary>
         private void CalculateChannelSplitAndPoints()
         {
-            if (earSide == EarConstants.Left)
+            if (earSide == EarConstants.fLeft)
             {
                 if (GlobalInfo.IsLeft4Channel)
                 {
@@ -672,7 +672,7 @@ namespace LansaLio.Controls
             double g50ch3y;
             double g50ch4y;
 
-            if (earSide == EarConstants.Left)
+            if (earSide == EarConstants.fLeft)
             {
                 g80ch1y = GlobalInfo.Graph2Left.CalcPoint(80, chPoint1x, 0);
                 g80ch2y = GlobalInfo.Graph2Left.CalcPoint(80, chPoint2x, 0);
@@ -946,7 +946,7 @@ namespace LansaLio.Controls
             double y = 0;
 
             double valAct;
-            if (earSide == EarConstants.Left)
+            if (earSide == EarConstants.fLeft)
             {
                 valAct = GlobalInfo.Graph2Left.CalcPoint(level, x, 0);
             }

@@ -173,7 +173,7 @@ namespace LansaLio.Controls
 
 		private void PrepareGraphs()
 		{
-			if (earSide == EarConstants.LEFT)
+			if (earSide == EarConstants.fLeft)
 			{
 				try
 				{
@@ -464,7 +464,7 @@ namespace LansaLio.Controls
 			DrawGrid();
 			if (!notFinishedCalculation)
 			{
-				IGraph graph = earSide == EarConstants.LEFT ? GlobalInfo.Graph2Left : GlobalInfo.Graph2Right;
+				IGraph graph = earSide == EarConstants.fLeft ? GlobalInfo.Graph2Left : GlobalInfo.Graph2Right;
 				curveOutputValues1.Clear();
 				curveOutputValues2.Clear();
 				curveOutputValues3.Clear();
@@ -490,7 +490,7 @@ namespace LansaLio.Controls
 		{
 			try
 			{
-				if (earSide == EarConstants.LEFT)
+				if (earSide == EarConstants.fLeft)
 				{
 					if (GlobalInfo.IsLeft4Channel)
 					{

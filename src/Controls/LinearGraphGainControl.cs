@@ -98,7 +98,7 @@ namespace LansaLio.Controls
         private void PrepareGraphs()
         {
             // Any ear side other than Left uses the right graph.
-            if (earSide == EarConstants.Left)
+            if (earSide == EarConstants.fLeft)
             {
                 try
                 {
@@ -447,7 +447,7 @@ namespace LansaLio.Controls
             DrawGrid();
             if (!notFinishedCalculation)
             {
-                IGraph graph = earSide == EarConstants.Left ? GlobalInfo.Graph2Left : GlobalInfo.Graph2Right;
+                IGraph graph = earSide == EarConstants.fLeft ? GlobalInfo.Graph2Left : GlobalInfo.Graph2Right;
                 curveOutputValues1.Clear();
                 curveOutputValues2.Clear();
                 curveOutputValues3.Clear();
@@ -483,7 +483,7 @@ namespace LansaLio.Controls
         {
             try
             {
-                if (earSide == EarConstants.Left)
+                if (earSide == EarConstants.fLeft)
                 {
                     if (GlobalInfo.IsLeft4Channel)
                     {

@@ -49,7 +49,7 @@ namespace LansaLio.Forms
 
             // The grid always gets exactly four rows whatever the channel count, because the click
             // and button handlers index Rows[0] to Rows[3] directly; fewer rows would throw there.
-            if (earSide == EarConstants.LeftEar)
+            if (earSide == EarConstants.fLeft)
             {
                 if (GlobalInfo.IsLeft4Channel)
                 {
@@ -876,7 +876,7 @@ namespace LansaLio.Forms
         {
             // For this ear, true means a four-channel device.
             bool channel = false;
-            if (earSide == EarConstants.Left)
+            if (earSide == EarConstants.fLeft)
             {
                 channel = GlobalInfo.IsLeft4Channel;
             }

@@ -92,7 +92,7 @@ namespace LansaLio.Forms
             init = true;
             this.side = side;
 
-            if (this.side == ARK.EarConstants.LEFT)
+            if (this.side == ARK.EarConstants.fLeft)
             {
                 is4ChannelMode = GlobalInfo.IsLeft4Channel;
             }

@@ -1070,7 +1070,7 @@ namespace LansaLio.Forms
 
                             if (p.Name.Equals("FEMode"))
                             {
-                                if (earSide == EarConstants.EFL_DEV_LEFT)
+                                if (earSide == EarConstants.fLeft)
                                 {
                                     // The session keeps the OperationMode while the device
                                     // parameter keeps the Index. These are two different fields of
@@ -1127,7 +1127,7 @@ namespace LansaLio.Forms
 
                             if (p.Name.Equals("FEMode"))
                             {
-                                if (earSide == EarConstants.EFL_DEV_LEFT)
+                                if (earSide == EarConstants.fLeft)
                                 {
                                     GlobalInfo.CurrentSession.LeftFeModeP2 = fe2.OperationMode;
                                 }
@@ -1171,7 +1171,7 @@ namespace LansaLio.Forms
 
                             if (p.Name.Equals("FEMode"))
                             {
-                                if (earSide == EarConstants.EFL_DEV_LEFT)
+                                if (earSide == EarConstants.fLeft)
                                 {
                                     GlobalInfo.CurrentSession.LeftFeModeP3 = fe3.OperationMode;
                                 }
@@ -1215,7 +1215,7 @@ namespace LansaLio.Forms
 
                             if (p.Name.Equals("FEMode"))
                             {
-                                if (earSide == EarConstants.EFL_DEV_LEFT)
+                                if (earSide == EarConstants.fLeft)
                                 {
                                     GlobalInfo.CurrentSession.LeftFeModeP4 = fe4.OperationMode;
                                 }
@@ -1293,7 +1293,7 @@ namespace LansaLio.Forms
 
                                 if (p.Name.Equals("FEMode"))
                                 {
-                                    if (earSide == EarConstants.EFL_DEV_LEFT)
+                                    if (earSide == EarConstants.fLeft)
                                     {
                                         GlobalInfo.CurrentSession.LeftFeModeP1 = fe1.OperationMode;
                                     }
@@ -1335,7 +1335,7 @@ namespace LansaLio.Forms
 
                                 if (p.Name.Equals("FEMode"))
                                 {
-                                    if (earSide == EarConstants.EFL_DEV_LEFT)
+                                    if (earSide == EarConstants.fLeft)
                                     {
                                         GlobalInfo.CurrentSession.LeftFeModeP2 = fe2.OperationMode;
                                     }

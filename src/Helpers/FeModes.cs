@@ -173,7 +173,7 @@ namespace LansaLio.Helpers
             if (progNr == 0)
             {
                 // Any side other than the left ear reads the right-ear session values.
-                if (side == ARK.EarConstants.ARK_LEFT_EAR)
+                if (side == ARK.EarConstants.fLeft)
                 {
                     feModeOperationMode = sessionToCheck.LeftFeModeP1.Value;
                 }
@@ -184,7 +184,7 @@ namespace LansaLio.Helpers
             }
             else if (progNr == 1)
             {
-                if (side == ARK.EarConstants.ARK_LEFT_EAR)
+                if (side == ARK.EarConstants.fLeft)
                 {
                     feModeOperationMode = sessionToCheck.LeftFeModeP2.Value;
                 }
@@ -195,7 +195,7 @@ namespace LansaLio.Helpers
             }
             else if (progNr == 2)
             {
-                if (side == ARK.EarConstants.ARK_LEFT_EAR)
+                if (side == ARK.EarConstants.fLeft)
                 {
                     feModeOperationMode = sessionToCheck.LeftFeModeP3.Value;
                 }
@@ -206,7 +206,7 @@ namespace LansaLio.Helpers
             }
             else if (progNr == 3)
             {
-                if (side == ARK.EarConstants.ARK_LEFT_EAR)
+                if (side == ARK.EarConstants.fLeft)
                 {
                     feModeOperationMode = sessionToCheck.LeftFeModeP4.Value;
                 }

@@ -4,14 +4,7 @@ namespace ARK
 	public enum EarConstants
 	{
 		fLeft = 0,
-		fRight = 1,
-		// other spellings of the left ear used by the sources
-		Left = fLeft,
-		left = fLeft,
-		LEFT = fLeft,
-		LeftEar = fLeft,
-		EFL_DEV_LEFT = fLeft,
-		ARK_LEFT_EAR = fLeft
+		fRight = 1
 	}
 
 	public enum CommProtocolConstants
