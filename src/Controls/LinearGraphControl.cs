@@ -161,7 +161,7 @@ namespace LansaLio.Controls
 			// The output lists are indexed in step with this one.
 			for (int i = 30; i < 121; i++)
 			{
-				curveInputValues.Add((double)i);
+				curveInputValues.Add(i);
 			}
 			Init();
 		}
@@ -210,9 +210,9 @@ namespace LansaLio.Controls
 				}
 				else
 				{
-					// The integer division runs before the cast: 270 / 9 = 30, giving positions 0,
+					// The integer division runs first: 270 / 9 = 30, giving positions 0,
 					// 30, ..., 270.
-					positions.Add((double)(xAxisSize / (xAxisValues.Count - 1) * i));
+					positions.Add(xAxisSize / (xAxisValues.Count - 1) * i);
 				}
 			}
 		}
@@ -220,10 +220,9 @@ namespace LansaLio.Controls
 		private void CalculateSpaces()
 		{
 			spaces = new List<double>();
-			foreach (double item in positions)
+			foreach (double position in positions)
 			{
-				double value = item;
-				spaces.Add(value);
+				spaces.Add(position);
 			}
 		}
 
@@ -231,35 +230,35 @@ namespace LansaLio.Controls
 		{
 			Pen pen = new Pen(Color.Black);
 			g.DrawRectangle(pen, spaceTop, spaceLeft, xAxisSize, yAxisSize - sp);
-			int num = 0;
+			int space = 0;
 			for (int i = 0; i < spaces.Count; i++)
 			{
-				num = (int)spaces[i];
-				g.DrawLine(pen, num + spaceLeft, spaceTop, num + spaceTop, spaceTop + yAxisSize - sp);
+				space = (int)spaces[i];
+				g.DrawLine(pen, space + spaceLeft, spaceTop, space + spaceTop, spaceTop + yAxisSize - sp);
 				// The control's Font is swapped for a 9 pt message-box family while the label is
 				// drawn, then restored.
-				Font font = Font;
+				Font originalFont = Font;
 				Font = SystemFonts.MessageBoxFont;
 				Font = new Font(Font.FontFamily, 9f);
-				g.DrawString(xAxisLabels[i], Font, Brushes.Black, new PointF((float)(Convert.ToInt32(num + spaceLeft) - 7), yAxisSize + spaceLeft + 2 - sp));
-				Font = font;
+				g.DrawString(xAxisLabels[i], Font, Brushes.Black, new PointF(Convert.ToInt32(space + spaceLeft) - 7, yAxisSize + spaceLeft + 2 - sp));
+				Font = originalFont;
 			}
-			Font font2 = Font;
+			Font fontBeforeTitles = Font;
 			Font = SystemFonts.MessageBoxFont;
 			Font = new Font(Font.FontFamily, 9f);
 			g.DrawString(Translation.Get("LINEARGRAPH_INPUT"), new Font(Font, FontStyle.Bold), Brushes.Black, new PointF(spaceLeft + xAxisSize / 2 - g.MeasureString(Translation.Get("LINEARGRAPH_INPUT"), new Font(Font, FontStyle.Bold)).Width / 2f, yAxisSize + spaceLeft + 15 - sp));
 			g.DrawString(Translation.Get("LINEARGRAPH_OUTPUT"), new Font(Font, FontStyle.Bold), Brushes.Black, new PointF(1f, 1f));
-			Font = font2;
-			int num2 = yAxisSize / yAxisValues.Count;
+			Font = fontBeforeTitles;
+			int yAxisSpace = yAxisSize / yAxisValues.Count;
 			for (int j = 0; j < yAxisValues.Count; j++)
 			{
 				// Row j sits at 25 + 27 * j, so j = 10 lands on 295, the bottom edge of the frame.
-				g.DrawLine(pen, spaceLeft, num2 * j + spaceTop, xAxisSize + spaceLeft, num2 * j + spaceLeft);
-				Font font3 = Font;
+				g.DrawLine(pen, spaceLeft, yAxisSpace * j + spaceTop, xAxisSize + spaceLeft, yAxisSpace * j + spaceLeft);
+				Font originalFont = Font;
 				Font = SystemFonts.MessageBoxFont;
 				Font = new Font(Font.FontFamily, 9f);
-				g.DrawString(yAxisLabels[j], Font, Brushes.Black, new PointF((float)spaceLeft - g.MeasureString(yAxisLabels[j], Font).Width - 3f, Convert.ToInt32(num2 * j + spaceLeft - 8)));
-				Font = font3;
+				g.DrawString(yAxisLabels[j], Font, Brushes.Black, new PointF(spaceLeft - g.MeasureString(yAxisLabels[j], Font).Width - 3f, Convert.ToInt32(yAxisSpace * j + spaceLeft - 8)));
+				Font = originalFont;
 			}
 		}
 
@@ -268,11 +267,11 @@ namespace LansaLio.Controls
 			// Integer division gives 270 / 9 = 30 px per 10 dB, and the same 30 also serves as the
 			// 30 dB origin. So x = 25 maps to 30 and x = 295 to 30 + 10 * 270 / 30 = 120. Both
 			// roles hold only while this step stays 30.
-			double num = xAxisSize / (xAxisValues.Count - 1);
-			double num2 = x - spaceLeft;
-			double num3 = num2 / num;
-			double num4 = num + 10.0 * num3;
-			return Convert.ToInt32(Math.Round(num4));
+			double posSpace = xAxisSize / (xAxisValues.Count - 1);
+			double mouseShift = x - spaceLeft;
+			double pos10 = mouseShift / posSpace;
+			double pixelOffsetNEARx = posSpace + 10.0 * pos10;
+			return Convert.ToInt32(Math.Round(pixelOffsetNEARx));
 		}
 
 		/// <summary>
@@ -281,51 +280,51 @@ namespace LansaLio.Controls
 		/// </summary>
 		private int ChartXToMouseX(int x)
 		{
-			double num = xAxisSize / (xAxisValues.Count - 1);
-			double num2 = (double)x - num;
-			double num3 = num2 / 10.0;
-			double num4 = num3 * num;
-			return Convert.ToInt32(Math.Round(num4)) + spaceLeft;
+			double posSpace = xAxisSize / (xAxisValues.Count - 1);
+			double pixelOffsetNEARx = x - posSpace;
+			double pos10 = pixelOffsetNEARx / 10.0;
+			double mouseShift = pos10 * posSpace;
+			return Convert.ToInt32(Math.Round(mouseShift)) + spaceLeft;
 		}
 
 		private int ChartXToMouseX(double x)
 		{
-			double num = xAxisSize / (xAxisValues.Count - 1);
-			double num2 = x - num;
-			double num3 = num2 / 10.0;
-			double num4 = num3 * num;
-			return Convert.ToInt32(Math.Round(num4)) + spaceLeft;
+			double posSpace = xAxisSize / (xAxisValues.Count - 1);
+			double pixelOffsetNEARx = x - posSpace;
+			double pos10 = pixelOffsetNEARx / 10.0;
+			double mouseShift = pos10 * posSpace;
+			return Convert.ToInt32(Math.Round(mouseShift)) + spaceLeft;
 		}
 
 		private int MouseYToChartY(int y)
 		{
 			// 297 / 10 truncates to 29, so each pixel is worth 11/29 dB. y = 25 gives 130 and y =
 			// 54 gives 119.
-			double num = yAxisSize / (yAxisValues.Count - 1);
-			double num2 = y - spaceLeft;
-			double num3 = num2 / num;
-			double num4 = 130.0 - 11.0 * num3;
-			return Convert.ToInt32(Math.Round(num4));
+			double yAxisPosSpace = yAxisSize / (yAxisValues.Count - 1);
+			double mouseShift = y - spaceLeft;
+			double pos = mouseShift / yAxisPosSpace;
+			double pixelOffsetNEARy = 130.0 - 11.0 * pos;
+			return Convert.ToInt32(Math.Round(pixelOffsetNEARy));
 		}
 
 		private int ChartYToMouseY(int y)
 		{
 			// This inverts MouseYToChartY as |level - 130| / 11 * 29 + spaceTop, so 130 dB sits on
 			// 25 px and 30 dB on 289 px.
-			double num = yAxisSize / (yAxisValues.Count - 1);
-			double num2 = (double)y - 130.0;
-			double num3 = Math.Abs(num2) / 11.0;
-			double num4 = num3 * num;
-			return Convert.ToInt32(Math.Round(num4)) + spaceTop;
+			double yAxisPosSpace = yAxisSize / (yAxisValues.Count - 1);
+			double pixelOffsetNEARy = y - 130.0;
+			double pos = Math.Abs(pixelOffsetNEARy) / 11.0;
+			double mouseShift = pos * yAxisPosSpace;
+			return Convert.ToInt32(Math.Round(mouseShift)) + spaceTop;
 		}
 
 		private int ChartYToMouseY(double y)
 		{
-			double num = yAxisSize / yAxisValues.Count;
-			double num2 = 130.0 - y;
-			double num3 = num2 / 10.0;
-			double num4 = num3 * num;
-			return Convert.ToInt32(Math.Round(num4)) + spaceTop;
+			double yAxisPosSpace = yAxisSize / yAxisValues.Count;
+			double pixelOffsetNEARy = 130.0 - y;
+			double pos = pixelOffsetNEARy / 10.0;
+			double mouseShift = pos * yAxisPosSpace;
+			return Convert.ToInt32(Math.Round(mouseShift)) + spaceTop;
 		}
 
 		private void MouseMoveDraw(Point p)
@@ -339,109 +338,105 @@ namespace LansaLio.Controls
 
 		private void DrawGraph()
 		{
-			Pen pen = new Pen(Color.DarkViolet, 2f);
-			Pen pen2 = new Pen(Color.ForestGreen, 2f);
-			Pen pen3 = new Pen(Color.Turquoise, 2f);
-			Pen pen4 = new Pen(Color.Brown, 2f);
-			List<Point> list = new List<Point>();
-			Font font = Font;
+			Pen chart1Curve = new Pen(Color.DarkViolet, 2f);
+			Pen chart2Curve = new Pen(Color.ForestGreen, 2f);
+			Pen chart3Curve = new Pen(Color.Turquoise, 2f);
+			Pen chart4Curve = new Pen(Color.Brown, 2f);
+			List<Point> points = new List<Point>();
+			Font oldFont = Font;
 			Font = SystemFonts.MessageBoxFont;
 			Font = new Font(Font.FontFamily, 9f);
 			// The "n" format adds group separators and two decimals according to the current
 			// culture.
-			string s = $"{Translation.Get("CHANNEL")}1: {chPoint1x:n} Hz";
-			_ = g.MeasureString(s, new Font(Font, FontStyle.Bold)).Width;
-			float height = g.MeasureString(s, new Font(Font, FontStyle.Bold)).Height;
-			string s2 = $"{Translation.Get("CHANNEL")}2: {chPoint2x:n} Hz";
-			_ = g.MeasureString(s2, new Font(Font, FontStyle.Bold)).Width;
-			_ = g.MeasureString(s2, new Font(Font, FontStyle.Bold)).Height;
-			string s3 = $"{Translation.Get("CHANNEL")}3: {chPoint3x:n} Hz";
-			float width = g.MeasureString(s3, new Font(Font, FontStyle.Bold)).Width;
-			float height2 = g.MeasureString(s3, new Font(Font, FontStyle.Bold)).Height;
-			string s4 = $"{Translation.Get("CHANNEL")}4: {chPoint4x:n} Hz";
-			float width2 = g.MeasureString(s4, new Font(Font, FontStyle.Bold)).Width;
-			_ = g.MeasureString(s4, new Font(Font, FontStyle.Bold)).Height;
+			string line1 = $"{Translation.Get("CHANNEL")}1: {chPoint1x:n} Hz";
+			float line1Height = g.MeasureString(line1, new Font(Font, FontStyle.Bold)).Height;
+			string line2 = $"{Translation.Get("CHANNEL")}2: {chPoint2x:n} Hz";
+			string line3 = $"{Translation.Get("CHANNEL")}3: {chPoint3x:n} Hz";
+			float line3Width = g.MeasureString(line3, new Font(Font, FontStyle.Bold)).Width;
+			float line3Height = g.MeasureString(line3, new Font(Font, FontStyle.Bold)).Height;
+			string line4 = $"{Translation.Get("CHANNEL")}4: {chPoint4x:n} Hz";
+			float line4Width = g.MeasureString(line4, new Font(Font, FontStyle.Bold)).Width;
 			// Channels 1 and 2 stack left-aligned and channels 3 and 4 align to the frame's right
 			// edge. The first row starts at 25 + 297 + 30 + 1 - 27 = 326 px, and the second sits
 			// one text height lower.
-			g.DrawString(s, new Font(Font, FontStyle.Bold), pen.Brush, spaceLeft, spaceTop + yAxisSize + 15 + 15 + 1 - sp);
-			g.DrawString(s2, new Font(Font, FontStyle.Bold), pen2.Brush, spaceLeft, (float)(spaceTop + yAxisSize + 15 + 15) + height + 1f - (float)sp);
-			g.DrawString(s3, new Font(Font, FontStyle.Bold), pen3.Brush, (float)spaceLeft + (float)xAxisSize - width, spaceTop + yAxisSize + 15 + 15 + 1 - sp);
-			g.DrawString(s4, new Font(Font, FontStyle.Bold), pen4.Brush, (float)spaceLeft + (float)xAxisSize - width2, (float)(spaceTop + yAxisSize + 15 + 15) + height2 + 1f - (float)sp);
-			Font = font;
+			g.DrawString(line1, new Font(Font, FontStyle.Bold), chart1Curve.Brush, spaceLeft, spaceTop + yAxisSize + 15 + 15 + 1 - sp);
+			g.DrawString(line2, new Font(Font, FontStyle.Bold), chart2Curve.Brush, spaceLeft, spaceTop + yAxisSize + 15 + 15 + line1Height + 1f - sp);
+			g.DrawString(line3, new Font(Font, FontStyle.Bold), chart3Curve.Brush, spaceLeft + xAxisSize - line3Width, spaceTop + yAxisSize + 15 + 15 + 1 - sp);
+			g.DrawString(line4, new Font(Font, FontStyle.Bold), chart4Curve.Brush, spaceLeft + xAxisSize - line4Width, spaceTop + yAxisSize + 15 + 15 + line3Height + 1f - sp);
+			Font = oldFont;
 			for (int i = 0; i < curveInputValues.Count; i++)
 			{
-				Point item = default(Point);
-				item.X = ChartXToMouseX(curveInputValues[i]);
+				Point p = new Point();
+				p.X = ChartXToMouseX(curveInputValues[i]);
 				// Each output list needs at least as many entries as curveInputValues (91). A
 				// shorter list throws here, outside the try.
-				item.Y = ChartYToMouseY(curveOutputValues1[i]);
+				p.Y = ChartYToMouseY(curveOutputValues1[i]);
 				// Points outside the plotted band, 25 to 25 + 27 * 10 = 295 px, are dropped so the
 				// curve stays inside the frame.
-				if (item.Y >= spaceTop && item.Y <= spaceTop + sp * (yAxisValues.Count - 1))
+				if (p.Y >= spaceTop && p.Y <= spaceTop + sp * (yAxisValues.Count - 1))
 				{
-					list.Add(item);
+					points.Add(p);
 				}
 			}
 			try
 			{
 				// Graphics.DrawLines throws when given fewer than two points. The empty catch
 				// turns a curve with 0 or 1 visible points into no line at all.
-				g.DrawLines(pen, list.ToArray());
+				g.DrawLines(chart1Curve, points.ToArray());
 			}
 			catch
 			{
 			}
-			list = new List<Point>();
+			points = new List<Point>();
 			for (int j = 0; j < curveInputValues.Count; j++)
 			{
-				Point item2 = default(Point);
-				item2.X = ChartXToMouseX(curveInputValues[j]);
-				item2.Y = ChartYToMouseY(curveOutputValues2[j]);
-				if (item2.Y >= spaceTop && item2.Y <= spaceTop + sp * (yAxisValues.Count - 1))
+				Point p = new Point();
+				p.X = ChartXToMouseX(curveInputValues[j]);
+				p.Y = ChartYToMouseY(curveOutputValues2[j]);
+				if (p.Y >= spaceTop && p.Y <= spaceTop + sp * (yAxisValues.Count - 1))
 				{
-					list.Add(item2);
+					points.Add(p);
 				}
 			}
 			try
 			{
-				g.DrawLines(pen2, list.ToArray());
+				g.DrawLines(chart2Curve, points.ToArray());
 			}
 			catch
 			{
 			}
-			list = new List<Point>();
+			points = new List<Point>();
 			for (int k = 0; k < curveInputValues.Count; k++)
 			{
-				Point item3 = default(Point);
-				item3.X = ChartXToMouseX(curveInputValues[k]);
-				item3.Y = ChartYToMouseY(curveOutputValues3[k]);
-				if (item3.Y >= spaceTop && item3.Y <= spaceTop + sp * (yAxisValues.Count - 1))
+				Point p = new Point();
+				p.X = ChartXToMouseX(curveInputValues[k]);
+				p.Y = ChartYToMouseY(curveOutputValues3[k]);
+				if (p.Y >= spaceTop && p.Y <= spaceTop + sp * (yAxisValues.Count - 1))
 				{
-					list.Add(item3);
+					points.Add(p);
 				}
 			}
 			try
 			{
-				g.DrawLines(pen3, list.ToArray());
+				g.DrawLines(chart3Curve, points.ToArray());
 			}
 			catch
 			{
 			}
-			list = new List<Point>();
+			points = new List<Point>();
 			for (int l = 0; l < curveInputValues.Count; l++)
 			{
-				Point item4 = default(Point);
-				item4.X = ChartXToMouseX(curveInputValues[l]);
-				item4.Y = ChartYToMouseY(curveOutputValues4[l]);
-				if (item4.Y >= spaceTop && item4.Y <= spaceTop + sp * (yAxisValues.Count - 1))
+				Point p = new Point();
+				p.X = ChartXToMouseX(curveInputValues[l]);
+				p.Y = ChartYToMouseY(curveOutputValues4[l]);
+				if (p.Y >= spaceTop && p.Y <= spaceTop + sp * (yAxisValues.Count - 1))
 				{
-					list.Add(item4);
+					points.Add(p);
 				}
 			}
 			try
 			{
-				g.DrawLines(pen4, list.ToArray());
+				g.DrawLines(chart4Curve, points.ToArray());
 			}
 			catch
 			{
@@ -496,183 +491,183 @@ namespace LansaLio.Controls
 					{
 						// A CF that is absent from CurrentParameters stays -1 and enters the
 						// midpoint arithmetic unchanged.
-						double num = -1.0;
-						double num2 = -1.0;
-						double num3 = -1.0;
+						double cf1 = -1.0;
+						double cf2 = -1.0;
+						double cf3 = -1.0;
 						for (int i = 0; i < GlobalInfo.Devices[earSide].CurrentParameters.Count; i++)
 						{
 							if (GlobalInfo.Devices[earSide].CurrentParameters[i].Name.Equals("CF1"))
 							{
 								// The parameter's Value indexes its List, and the entry is
 								// multiplied by 1000 before the legend shows it as Hz.
-								num = GlobalInfo.Devices[earSide].CurrentParameters[i].List[GlobalInfo.Devices[earSide].CurrentParameters[i].Value];
-								num *= 1000.0;
+								cf1 = GlobalInfo.Devices[earSide].CurrentParameters[i].List[GlobalInfo.Devices[earSide].CurrentParameters[i].Value];
+								cf1 *= 1000.0;
 							}
 							else if (GlobalInfo.Devices[earSide].CurrentParameters[i].Name.Equals("CF2"))
 							{
-								num2 = GlobalInfo.Devices[earSide].CurrentParameters[i].List[GlobalInfo.Devices[earSide].CurrentParameters[i].Value];
-								num2 *= 1000.0;
+								cf2 = GlobalInfo.Devices[earSide].CurrentParameters[i].List[GlobalInfo.Devices[earSide].CurrentParameters[i].Value];
+								cf2 *= 1000.0;
 							}
 							else if (GlobalInfo.Devices[earSide].CurrentParameters[i].Name.Equals("CF3"))
 							{
-								num3 = GlobalInfo.Devices[earSide].CurrentParameters[i].List[GlobalInfo.Devices[earSide].CurrentParameters[i].Value];
-								num3 *= 1000.0;
+								cf3 = GlobalInfo.Devices[earSide].CurrentParameters[i].List[GlobalInfo.Devices[earSide].CurrentParameters[i].Value];
+								cf3 *= 1000.0;
 							}
 						}
 						// Channel points are midpoints between successive splits, with 0 below the
 						// first split and 10000 above the last. For splits of 1000, 2000 and 4000
 						// Hz the points are 500, 1500, 3000 and 7000 Hz.
-						chSplit1 = num;
-						chSplit2 = num2;
-						chSplit3 = num3;
-						chPoint1x = num / 2.0;
-						chPoint2x = (num2 - num) / 2.0 + num;
-						chPoint3x = (num3 - num2) / 2.0 + num2;
-						chPoint4x = (10000.0 - num3) / 2.0 + num3;
+						chSplit1 = cf1;
+						chSplit2 = cf2;
+						chSplit3 = cf3;
+						chPoint1x = cf1 / 2.0;
+						chPoint2x = (cf2 - cf1) / 2.0 + cf1;
+						chPoint3x = (cf3 - cf2) / 2.0 + cf2;
+						chPoint4x = (10000.0 - cf3) / 2.0 + cf3;
 					}
 					else
 					{
-						double num4 = -1.0;
-						double num5 = -1.0;
-						double num6 = -1.0;
-						double num7 = -1.0;
-						double num8 = -1.0;
-						double num9 = -1.0;
-						double num10 = -1.0;
+						double cf1 = -1.0;
+						double cf2 = -1.0;
+						double cf3 = -1.0;
+						double cf4 = -1.0;
+						double cf5 = -1.0;
+						double cf6 = -1.0;
+						double cf7 = -1.0;
 						for (int j = 0; j < GlobalInfo.Devices[earSide].CurrentParameters.Count; j++)
 						{
 							if (GlobalInfo.Devices[earSide].CurrentParameters[j].Name.Equals("CF1"))
 							{
-								num4 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
-								num4 *= 1000.0;
+								cf1 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
+								cf1 *= 1000.0;
 							}
 							else if (GlobalInfo.Devices[earSide].CurrentParameters[j].Name.Equals("CF2"))
 							{
-								num5 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
-								num5 *= 1000.0;
+								cf2 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
+								cf2 *= 1000.0;
 							}
 							else if (GlobalInfo.Devices[earSide].CurrentParameters[j].Name.Equals("CF3"))
 							{
-								num6 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
-								num6 *= 1000.0;
+								cf3 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
+								cf3 *= 1000.0;
 							}
 							else if (GlobalInfo.Devices[earSide].CurrentParameters[j].Name.Equals("CF4"))
 							{
-								num7 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
-								num7 *= 1000.0;
+								cf4 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
+								cf4 *= 1000.0;
 							}
 							else if (GlobalInfo.Devices[earSide].CurrentParameters[j].Name.Equals("CF5"))
 							{
-								num8 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
-								num8 *= 1000.0;
+								cf5 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
+								cf5 *= 1000.0;
 							}
 							else if (GlobalInfo.Devices[earSide].CurrentParameters[j].Name.Equals("CF6"))
 							{
-								num9 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
-								num9 *= 1000.0;
+								cf6 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
+								cf6 *= 1000.0;
 							}
 							else if (GlobalInfo.Devices[earSide].CurrentParameters[j].Name.Equals("CF7"))
 							{
-								num10 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
-								num10 *= 1000.0;
+								cf7 = GlobalInfo.Devices[earSide].CurrentParameters[j].List[GlobalInfo.Devices[earSide].CurrentParameters[j].Value];
+								cf7 *= 1000.0;
 							}
 						}
 						// With more than four channels, only CF2, CF4 and CF6 serve as splits.
 						// CF1, CF3, CF5 and CF7 are read but reach no field.
-						chSplit1 = num5;
-						chSplit2 = num7;
-						chSplit3 = num9;
-						chPoint1x = num5 / 2.0;
-						chPoint2x = (num7 - num5) / 2.0 + num5;
-						chPoint3x = (num9 - num7) / 2.0 + num7;
-						chPoint4x = (10000.0 - num9) / 2.0 + num9;
+						chSplit1 = cf2;
+						chSplit2 = cf4;
+						chSplit3 = cf6;
+						chPoint1x = cf2 / 2.0;
+						chPoint2x = (cf4 - cf2) / 2.0 + cf2;
+						chPoint3x = (cf6 - cf4) / 2.0 + cf4;
+						chPoint4x = (10000.0 - cf6) / 2.0 + cf6;
 					}
 				}
 				else if (GlobalInfo.IsRight4Channel)
 				{
-					double num11 = -1.0;
-					double num12 = -1.0;
-					double num13 = -1.0;
+					double cf1 = -1.0;
+					double cf2 = -1.0;
+					double cf3 = -1.0;
 					for (int k = 0; k < GlobalInfo.Devices[earSide].CurrentParameters.Count; k++)
 					{
 						if (GlobalInfo.Devices[earSide].CurrentParameters[k].Name.Equals("CF1"))
 						{
-							num11 = GlobalInfo.Devices[earSide].CurrentParameters[k].List[GlobalInfo.Devices[earSide].CurrentParameters[k].Value];
-							num11 *= 1000.0;
+							cf1 = GlobalInfo.Devices[earSide].CurrentParameters[k].List[GlobalInfo.Devices[earSide].CurrentParameters[k].Value];
+							cf1 *= 1000.0;
 						}
 						else if (GlobalInfo.Devices[earSide].CurrentParameters[k].Name.Equals("CF2"))
 						{
-							num12 = GlobalInfo.Devices[earSide].CurrentParameters[k].List[GlobalInfo.Devices[earSide].CurrentParameters[k].Value];
-							num12 *= 1000.0;
+							cf2 = GlobalInfo.Devices[earSide].CurrentParameters[k].List[GlobalInfo.Devices[earSide].CurrentParameters[k].Value];
+							cf2 *= 1000.0;
 						}
 						else if (GlobalInfo.Devices[earSide].CurrentParameters[k].Name.Equals("CF3"))
 						{
-							num13 = GlobalInfo.Devices[earSide].CurrentParameters[k].List[GlobalInfo.Devices[earSide].CurrentParameters[k].Value];
-							num13 *= 1000.0;
+							cf3 = GlobalInfo.Devices[earSide].CurrentParameters[k].List[GlobalInfo.Devices[earSide].CurrentParameters[k].Value];
+							cf3 *= 1000.0;
 						}
 					}
-					chSplit1 = num11;
-					chSplit2 = num12;
-					chSplit3 = num13;
-					chPoint1x = num11 / 2.0;
-					chPoint2x = (num12 - num11) / 2.0 + num11;
-					chPoint3x = (num13 - num12) / 2.0 + num12;
-					chPoint4x = (10000.0 - num13) / 2.0 + num13;
+					chSplit1 = cf1;
+					chSplit2 = cf2;
+					chSplit3 = cf3;
+					chPoint1x = cf1 / 2.0;
+					chPoint2x = (cf2 - cf1) / 2.0 + cf1;
+					chPoint3x = (cf3 - cf2) / 2.0 + cf2;
+					chPoint4x = (10000.0 - cf3) / 2.0 + cf3;
 				}
 				else
 				{
-					double num14 = -1.0;
-					double num15 = -1.0;
-					double num16 = -1.0;
-					double num17 = -1.0;
-					double num18 = -1.0;
-					double num19 = -1.0;
-					double num20 = -1.0;
+					double cf1 = -1.0;
+					double cf2 = -1.0;
+					double cf3 = -1.0;
+					double cf4 = -1.0;
+					double cf5 = -1.0;
+					double cf6 = -1.0;
+					double cf7 = -1.0;
 					for (int l = 0; l < GlobalInfo.Devices[earSide].CurrentParameters.Count; l++)
 					{
 						if (GlobalInfo.Devices[earSide].CurrentParameters[l].Name.Equals("CF1"))
 						{
-							num14 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
-							num14 *= 1000.0;
+							cf1 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
+							cf1 *= 1000.0;
 						}
 						else if (GlobalInfo.Devices[earSide].CurrentParameters[l].Name.Equals("CF2"))
 						{
-							num15 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
-							num15 *= 1000.0;
+							cf2 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
+							cf2 *= 1000.0;
 						}
 						else if (GlobalInfo.Devices[earSide].CurrentParameters[l].Name.Equals("CF3"))
 						{
-							num16 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
-							num16 *= 1000.0;
+							cf3 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
+							cf3 *= 1000.0;
 						}
 						else if (GlobalInfo.Devices[earSide].CurrentParameters[l].Name.Equals("CF4"))
 						{
-							num17 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
-							num17 *= 1000.0;
+							cf4 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
+							cf4 *= 1000.0;
 						}
 						else if (GlobalInfo.Devices[earSide].CurrentParameters[l].Name.Equals("CF5"))
 						{
-							num18 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
-							num18 *= 1000.0;
+							cf5 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
+							cf5 *= 1000.0;
 						}
 						else if (GlobalInfo.Devices[earSide].CurrentParameters[l].Name.Equals("CF6"))
 						{
-							num19 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
-							num19 *= 1000.0;
+							cf6 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
+							cf6 *= 1000.0;
 						}
 						else if (GlobalInfo.Devices[earSide].CurrentParameters[l].Name.Equals("CF7"))
 						{
-							num20 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
-							num20 *= 1000.0;
+							cf7 = GlobalInfo.Devices[earSide].CurrentParameters[l].List[GlobalInfo.Devices[earSide].CurrentParameters[l].Value];
+							cf7 *= 1000.0;
 						}
 					}
-					chSplit1 = num15;
-					chSplit2 = num17;
-					chSplit3 = num19;
-					chPoint1x = num15 / 2.0;
-					chPoint2x = (num17 - num15) / 2.0 + num15;
-					chPoint3x = (num19 - num17) / 2.0 + num17;
-					chPoint4x = (10000.0 - num19) / 2.0 + num19;
+					chSplit1 = cf2;
+					chSplit2 = cf4;
+					chSplit3 = cf6;
+					chPoint1x = cf2 / 2.0;
+					chPoint2x = (cf4 - cf2) / 2.0 + cf2;
+					chPoint3x = (cf6 - cf4) / 2.0 + cf4;
+					chPoint4x = (10000.0 - cf6) / 2.0 + cf6;
 				}
 				notFinishedCalculation = false;
 			}

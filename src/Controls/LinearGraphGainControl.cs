@@ -147,8 +147,7 @@ namespace LansaLio.Controls
             spaces = new List<double>();
             foreach (double pos in positions)
             {
-                double space = pos;
-                spaces.Add(space);
+                spaces.Add(pos);
             }
         }
 
