@@ -16,7 +16,7 @@ using Xunit;
 namespace LansaLio.Tests
 {
     /// <summary>
-    /// First fit (issue 11) through FirstFitForm as MainForm opens it from an ear's menu, on a simulated product on
+    /// First fit through FirstFitForm as MainForm opens it from an ear's menu, on a simulated product on
     /// both ears and a fresh SQLite database; the form's choices and the message boxes are answered by a timer.
     /// </summary>
     public class FirstFitTests : IDisposable
