@@ -320,28 +320,16 @@ namespace LansaLio.Forms
                     }
                     catch (Exception Ex)
                     {
-                        // Detection hangs on this exact message text. Any other exception from
-                        // WhichChip also clears the side's product and shows its own message.
-                        if (Ex.Message.Contains("No device was detected"))
-                        {
-                            GlobalInfo.Devices[ARK.EarConstants.fLeft].G_Prod = null;
-                            GlobalInfo.Devices[ARK.EarConstants.fLeft].Chip = null;
-                            GlobalInfo.Devices[ARK.EarConstants.fLeft].Connected = false;
-                            GlobalInfo.DeviceLeftConnected = false;
-                            GlobalInfo.Devices[ARK.EarConstants.fLeft].IsAC3 = false;
+                        // Any exception from WhichChip clears the side's product. The exact text
+                        // "No device was detected" shows the connection-lost message; any other
+                        // exception shows its own message.
+                        GlobalInfo.Devices[ARK.EarConstants.fLeft].G_Prod = null;
+                        GlobalInfo.Devices[ARK.EarConstants.fLeft].Chip = null;
+                        GlobalInfo.Devices[ARK.EarConstants.fLeft].Connected = false;
+                        GlobalInfo.DeviceLeftConnected = false;
+                        GlobalInfo.Devices[ARK.EarConstants.fLeft].IsAC3 = false;
 
-                            RadMessageBox.Show(Translation.Get("CONNECTION_LOST_LEFT"), Translation.Get("TXT_ERROR"), System.Windows.Forms.MessageBoxButtons.OK, RadMessageIcon.Error);
-                        }
-                        else
-                        {
-                            GlobalInfo.Devices[ARK.EarConstants.fLeft].G_Prod = null;
-                            GlobalInfo.Devices[ARK.EarConstants.fLeft].Chip = null;
-                            GlobalInfo.Devices[ARK.EarConstants.fLeft].Connected = false;
-                            GlobalInfo.DeviceLeftConnected = false;
-                            GlobalInfo.Devices[ARK.EarConstants.fLeft].IsAC3 = false;
-
-                            RadMessageBox.Show(Ex.Message, Translation.Get("TXT_ERROR"), System.Windows.Forms.MessageBoxButtons.OK, RadMessageIcon.Error);
-                        }
+                        RadMessageBox.Show(Ex.Message.Contains("No device was detected") ? Translation.Get("CONNECTION_LOST_LEFT") : Ex.Message, Translation.Get("TXT_ERROR"), System.Windows.Forms.MessageBoxButtons.OK, RadMessageIcon.Error);
                     }
                 }
             }
@@ -356,26 +344,13 @@ namespace LansaLio.Forms
                     }
                     catch (Exception Ex)
                     {
-                        if (Ex.Message.Contains("No device was detected"))
-                        {
-                            GlobalInfo.Devices[ARK.EarConstants.fRight].G_Prod = null;
-                            GlobalInfo.Devices[ARK.EarConstants.fRight].Chip = null;
-                            GlobalInfo.Devices[ARK.EarConstants.fRight].Connected = false;
-                            GlobalInfo.DeviceRightConnected = false;
-                            GlobalInfo.Devices[ARK.EarConstants.fRight].IsAC3 = false;
+                        GlobalInfo.Devices[ARK.EarConstants.fRight].G_Prod = null;
+                        GlobalInfo.Devices[ARK.EarConstants.fRight].Chip = null;
+                        GlobalInfo.Devices[ARK.EarConstants.fRight].Connected = false;
+                        GlobalInfo.DeviceRightConnected = false;
+                        GlobalInfo.Devices[ARK.EarConstants.fRight].IsAC3 = false;
 
-                            RadMessageBox.Show(Translation.Get("CONNECTION_LOST_RIGHT"), Translation.Get("TXT_ERROR"), System.Windows.Forms.MessageBoxButtons.OK, RadMessageIcon.Error);
-                        }
-                        else
-                        {
-                            GlobalInfo.Devices[ARK.EarConstants.fRight].G_Prod = null;
-                            GlobalInfo.Devices[ARK.EarConstants.fRight].Chip = null;
-                            GlobalInfo.Devices[ARK.EarConstants.fRight].Connected = false;
-                            GlobalInfo.DeviceRightConnected = false;
-                            GlobalInfo.Devices[ARK.EarConstants.fRight].IsAC3 = false;
-
-                            RadMessageBox.Show(Ex.Message, Translation.Get("TXT_ERROR"), System.Windows.Forms.MessageBoxButtons.OK, RadMessageIcon.Error);
-                        }
+                        RadMessageBox.Show(Ex.Message.Contains("No device was detected") ? Translation.Get("CONNECTION_LOST_RIGHT") : Ex.Message, Translation.Get("TXT_ERROR"), System.Windows.Forms.MessageBoxButtons.OK, RadMessageIcon.Error);
                     }
                 }
             }
