@@ -1601,7 +1601,7 @@ namespace LansaLio.Helpers {
                         }
                     } catch (Exception ex) {
                         Console.WriteLine(ex.Message);
-                        while (devices[side].Memories.Count <= a) {
+                        if (devices[side].Memories.Count == a) {
                             devices[side].Memories.Add(null);
                         }
                     }
