@@ -89,7 +89,7 @@ namespace LansaLio.Forms
                 GlobalInfo.Devices[ARK.EarConstants.fRight].G_Prod = null;
                 GlobalInfo.Devices[ARK.EarConstants.fRight].Chip = null;
                 GlobalInfo.Devices[ARK.EarConstants.fRight].Connected = false;
-                GlobalInfo.DeviceLeftConnected = false;
+                GlobalInfo.DeviceRightConnected = false;
                 GlobalInfo.Devices[ARK.EarConstants.fRight].IsAC3 = false;
             }
             // Cancel is always the result, whether or not the controller was open.
