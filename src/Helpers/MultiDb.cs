@@ -124,15 +124,12 @@ namespace LansaLio.Helpers
         /// </summary>
         public static void RollbackTransaction(DbTransaction trans)
         {
-            if (GlobalInfo.DatabaseType == DatabaseType.SQLServer || GlobalInfo.DatabaseType == DatabaseType.DBIsam)
-            {
-                DbConnection connection = trans.Connection;
-                trans.Rollback();
+            DbConnection connection = trans.Connection;
+            trans.Rollback();
 
-                if (connection != null)
-                {
-                    connection.Close();
-                }
+            if (connection != null)
+            {
+                connection.Close();
             }
         }
 
