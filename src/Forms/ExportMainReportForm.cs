@@ -344,10 +344,12 @@ namespace LansaLio.Forms
                     catch (Exception ex)
                     {
                         // Matched on the English GDI+ message text, which image saving raises, for
-                        // example when the folder cannot be written. Other exceptions in this
-                        // branch show no message.
+                        // example when the folder cannot be written. Other exceptions show their
+                        // own message.
                         if (ex.Message.Contains("A generic error occurred in GDI"))
                             RadMessageBox.Show(Translation.Get("ERR_SAVE_IMG_EXPORT_PERMISSION"), Translation.Get("Error"), MessageBoxButtons.OK);
+                        else
+                            RadMessageBox.Show(String.Format("{0}", ex.Message), Translation.Get("Error"), MessageBoxButtons.OK);
                     }
                 }
             }

@@ -112,5 +112,41 @@ namespace LansaLio.Tests
                 Assert.False(File.Exists(Path.Combine(exportDir, diagram)), diagram);
             Assert.Equal("Versteht im Restaurant schlecht", Session.GetByID(session.SessionID).Notes);
         }
+
+        [Fact]
+        public void PrintThatFailsShowsItsError()
+        {
+            Customer customer = new Customer { LastName = "Musterfrau", FirstName = "Erika" };
+            Customer.Save(customer);
+            Session session = new Session { CustomerID = customer.CustomerID, SessionName = "Erstanpassung" };
+            Session.Save(session);
+
+            List<string> messages = new List<string>();
+            using (ExportMainReportForm form = new ExportMainReportForm(customer.CustomerID, session.SessionID))
+            using (Timer closer = new Timer { Interval = 200 })
+            {
+                // The left report's definition is missing; the print dialog and the message boxes are answered with OK.
+                typeof(ExportMainReportForm).GetField("savePath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, exportDir);
+                foreach (string report in new[] { "reportLeft", "reportLeft4P" })
+                    ((Report)typeof(ExportMainReportForm).GetField(report, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Path = Path.Combine(exportDir, "Missing.rdlc");
+                ((Telerik.WinControls.UI.RadRadioButton)typeof(ExportMainReportForm).GetField("rbPrint", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).IsChecked = true;
+                closer.Tick += (sender, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        messages.Add(AllText(open));
+                        open.DialogResult = DialogResult.OK;
+                    }
+                };
+                form.Show();
+                closer.Start();
+                typeof(ExportMainReportForm).GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                closer.Stop();
+
+                Assert.Contains(messages, m => m.Contains("Missing.rdlc"));
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+                form.Close();
+            }
+        }
     }
 }
