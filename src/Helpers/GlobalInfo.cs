@@ -1724,6 +1724,12 @@ namespace LansaLio.Helpers {
                                 RestartApplication();
                             }
                             MessageBoxIsVisible = false;
+                        } else if (!MessageBoxIsVisible && !SimulationMode) {
+                            // Any other failure of a device write is shown, as the parameters were
+                            // not written. In simulation mode there is no device to write to.
+                            MessageBoxIsVisible = true;
+                            RadMessageBox.Show(ex.Message, Translation.Get("TXT_ERROR"), MessageBoxButtons.OK, RadMessageIcon.Error);
+                            MessageBoxIsVisible = false;
                         }
                     } else if (RadMessageBox.Show(Translation.Get("CONNECTION_LOST_NEW_DEVICE_INITIALIZE_RESTART"), Translation.Get("Error"), MessageBoxButtons.OK) == DialogResult.OK) {
                         RestartApplication();

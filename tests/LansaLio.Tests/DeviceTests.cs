@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using ARK;
 using LansaLio.Helpers;
 using Xunit;
@@ -71,8 +73,8 @@ namespace LansaLio.Tests
             Assert.Equal(before + change, Output(80, frequency), 6);
         }
 
-        [Fact]
-        public void MemoryWrittenAndBurnedIsReadBackFromTheAid()
+        /// <summary>Both aids of the emulated box connected as the start does, the left one read.</summary>
+        private static void ConnectBothAids()
         {
             EmulatedBox.Ports = "left,right";
             GlobalInfo.InitProgrammer(0);
@@ -85,6 +87,12 @@ namespace LansaLio.Tests
             GlobalInfo.Init();
             GlobalInfo.ReadAll(EarConstants.fLeft);
             GlobalInfo.InitMode = false;
+        }
+
+        [Fact]
+        public void MemoryWrittenAndBurnedIsReadBackFromTheAid()
+        {
+            ConnectBothAids();
 
             int written = Value(Par(2, "LLGAIN3")) + 7;
             IParameter.GetProperty("Value").SetValue(Par(2, "LLGAIN3"), written);
@@ -97,6 +105,30 @@ namespace LansaLio.Tests
             GlobalInfo.Read(EarConstants.fLeft, 2);
 
             Assert.Equal(written, Value(Par(2, "LLGAIN3")));
+        }
+
+        [Fact]
+        public void WriteToAnAidThatIsGoneShowsTheError()
+        {
+            ConnectBothAids();
+            EmulatedBox.Ports = "right";
+
+            List<string> messages = new List<string>();
+            using (Timer closer = new Timer { Interval = 200 })
+            {
+                closer.Tick += (sender, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        messages.Add(ReportTests.AllText(open));
+                        open.DialogResult = DialogResult.OK;
+                    }
+                };
+                closer.Start();
+                GlobalInfo.Write(EarConstants.fLeft);
+            }
+
+            Assert.Contains("No device was detected", Assert.Single(messages));
         }
 
         [Fact]
