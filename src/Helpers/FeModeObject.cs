@@ -3,6 +3,10 @@ using System.Drawing;
 
 namespace LansaLio.Helpers
 {
+    /// <summary>
+    /// One configured mode. Alias holds the already translated text, and Image may be null when its
+    /// file could not be loaded.
+    /// </summary>
     public class FeModeObject
     {
         private Image image;

@@ -298,63 +298,6 @@ namespace LansaLio.Helpers
     }
 
     /// <summary>
-    /// One configured mode. Alias holds the already translated text, and Image may be null when its
-    /// file could not be loaded.
-    /// </summary>
-    public class FeModeObject
-    {
-        public string Name
-        {
-            get;
-            set;
-        }
-
-        public string Alias
-        {
-            get;
-            set;
-        }
-
-        public int Index
-        {
-            get;
-            set;
-        }
-
-        public Image Image
-        {
-            get;
-            set;
-        }
-
-        public int OperationMode
-        {
-            get;
-            set;
-        }
-
-        public bool IsDefault
-        {
-            get;
-            set;
-        }
-
-        public FeModeObject()
-        {
-        }
-
-        public FeModeObject(string name, string aliasobj, int index, Image image, int opMode, bool isDefault)
-        {
-            Name = name;
-            Alias = aliasobj;
-            Index = index;
-            Image = image;
-            OperationMode = opMode;
-            IsDefault = isDefault;
-        }
-    }
-
-    /// <summary>
     /// Immutable set of translation keys for one fitting-assistant caption and its two options.
     /// ToString returns the translated caption so list controls show it.
     /// </summary>
