@@ -114,16 +114,8 @@ namespace LansaLio.Tests
             EmulatedBox.Ports = "right";
 
             List<string> messages = new List<string>();
-            using (Timer closer = new Timer { Interval = 200 })
+            using (Timer closer = ReportTests.AnswerDialogs(messages))
             {
-                closer.Tick += (sender, e) =>
-                {
-                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        messages.Add(ReportTests.AllText(open));
-                        open.DialogResult = DialogResult.OK;
-                    }
-                };
                 closer.Start();
                 GlobalInfo.Write(EarConstants.fLeft);
             }

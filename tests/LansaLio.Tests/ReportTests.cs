@@ -54,6 +54,21 @@ namespace LansaLio.Tests
             return control.Text + " " + string.Concat(control.Controls.Cast<Control>().Select(AllText));
         }
 
+        /// <summary>A timer, not yet started, that answers each modal dialog with OK and keeps its texts in messages.</summary>
+        internal static Timer AnswerDialogs(List<string> messages)
+        {
+            Timer closer = new Timer { Interval = 200 };
+            closer.Tick += (sender, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    messages.Add(AllText(open));
+                    open.DialogResult = DialogResult.OK;
+                }
+            };
+            return closer;
+        }
+
         private static string PdfText(string file)
         {
             using (PdfDocument document = PdfDocument.Open(file))
@@ -76,18 +91,10 @@ namespace LansaLio.Tests
             List<string> messages = new List<string>();
             string[] diagrams = { "audioLeft.png", "logGraphLeft.png", "linearGraphLeft.png", "audioRight.png", "logGraphRight.png", "linearGraphRight.png" };
             using (ExportMainReportForm form = new ExportMainReportForm(customer.CustomerID, session.SessionID))
-            using (Timer closer = new Timer { Interval = 200 })
+            using (Timer closer = AnswerDialogs(messages))
             {
                 // The user picks the export folder; the message boxes are answered with OK.
                 typeof(ExportMainReportForm).GetField("savePath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, exportDir);
-                closer.Tick += (sender, e) =>
-                {
-                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        messages.Add(AllText(open));
-                        open.DialogResult = DialogResult.OK;
-                    }
-                };
                 form.Show();
                 closer.Start();
                 typeof(ExportMainReportForm).GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
@@ -123,21 +130,13 @@ namespace LansaLio.Tests
 
             List<string> messages = new List<string>();
             using (ExportMainReportForm form = new ExportMainReportForm(customer.CustomerID, session.SessionID))
-            using (Timer closer = new Timer { Interval = 200 })
+            using (Timer closer = AnswerDialogs(messages))
             {
                 // The left report's definition is missing; the print dialog and the message boxes are answered with OK.
                 typeof(ExportMainReportForm).GetField("savePath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, exportDir);
                 foreach (string report in new[] { "reportLeft", "reportLeft4P" })
                     ((Report)typeof(ExportMainReportForm).GetField(report, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Path = Path.Combine(exportDir, "Missing.rdlc");
                 ((Telerik.WinControls.UI.RadRadioButton)typeof(ExportMainReportForm).GetField("rbPrint", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).IsChecked = true;
-                closer.Tick += (sender, e) =>
-                {
-                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        messages.Add(AllText(open));
-                        open.DialogResult = DialogResult.OK;
-                    }
-                };
                 form.Show();
                 closer.Start();
                 typeof(ExportMainReportForm).GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
